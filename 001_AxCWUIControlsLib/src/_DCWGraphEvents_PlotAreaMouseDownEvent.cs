@@ -1,0 +1,21 @@
+namespace AxCWUIControlsLib
+{
+	public class _DCWGraphEvents_PlotAreaMouseDownEvent
+	{
+		public short button;
+		
+		public short shift;
+		
+		public object xPos;
+		
+		public object yPos;
+		
+		public _DCWGraphEvents_PlotAreaMouseDownEvent(short button, short shift, object xPos, object yPos)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.xPos = xPos;
+			this.yPos = yPos;
+		}
+	}
+}

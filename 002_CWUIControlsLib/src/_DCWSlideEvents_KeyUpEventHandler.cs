@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace CWUIControlsLib
+{
+    [ComVisible(false)]
+    public delegate void _DCWSlideEvents_KeyUpEventHandler(
+			ref short KeyCode,
+			short Shift);
+}

@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace CWUIControlsLib
+{
+    [ComVisible(false)]
+    public delegate void _DCWSlideEvents_MouseUpEventHandler(
+			short Button,
+			short Shift,
+			[ComAliasName("stdole.OLE_XPOS_PIXELS")] int x,
+			[ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+}
