@@ -43,5 +43,33 @@ namespace CWUIControlsLib
         public virtual extern IPictureDisp ControlImageEx(int dpiX, int dpiY);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x2a)]
         public virtual extern void GetPlotAreaBounds(ref int Left, ref int top, ref int Width, ref int Height);
+        public virtual extern event _DCWGraphEvents_ClickEventHandler Click;
+        public virtual extern event _DCWGraphEvents_DblClickEventHandler DblClick;
+        public virtual extern event _DCWGraphEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event _DCWGraphEvents_MouseUpEventHandler MouseUp;
+        public virtual extern event _DCWGraphEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event _DCWGraphEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event _DCWGraphEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event _DCWGraphEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event _DCWGraphEvents_CursorChangeEventHandler CursorChange;
+        public virtual extern event _DCWGraphEvents_CursorMouseMoveEventHandler CursorMouseMove;
+        public virtual extern event _DCWGraphEvents_CursorMouseUpEventHandler CursorMouseUp;
+        public virtual extern event _DCWGraphEvents_CursorMouseDownEventHandler CursorMouseDown;
+        public virtual extern event _DCWGraphEvents_PlotMouseDownEventHandler PlotMouseDown;
+        public virtual extern event _DCWGraphEvents_PlotMouseMoveEventHandler PlotMouseMove;
+        public virtual extern event _DCWGraphEvents_PlotMouseUpEventHandler PlotMouseUp;
+        public virtual extern event _DCWGraphEvents_PlotAreaMouseDownEventHandler PlotAreaMouseDown;
+        public virtual extern event _DCWGraphEvents_PlotAreaMouseMoveEventHandler PlotAreaMouseMove;
+        public virtual extern event _DCWGraphEvents_PlotAreaMouseUpEventHandler PlotAreaMouseUp;
+        public virtual extern event _DCWGraphEvents_AnnotationChangeEventHandler AnnotationChange;
+        public virtual extern event _DCWGraphEvents_AnnotationMouseMoveEventHandler AnnotationMouseMove;
+        public virtual extern event _DCWGraphEvents_AnnotationMouseUpEventHandler AnnotationMouseUp;
+        public virtual extern event _DCWGraphEvents_AnnotationMouseDownEventHandler AnnotationMouseDown;
+        public virtual extern event _DCWGraphEvents_ZoomEventHandler Zoom;
+        public virtual extern event _DCWGraphEvents_PanEventHandler Pan;
+        public virtual extern event _DCWGraphEvents_ReadyStateChangeEventHandler ReadyStateChange;
+        public virtual extern event _DCWGraphEvents_CWBindingDataUpdatedEventHandler CWBindingDataUpdated;
+        public virtual extern event _DCWGraphEvents_CWBindingStatusUpdatedEventHandler CWBindingStatusUpdated;
+        public virtual extern event _DCWGraphEvents_PlotAreaBoundsChangeEventHandler PlotAreaBoundsChange;
     }
 }

@@ -1513,6 +1513,33 @@ namespace CWUIControlsLib
             }
         }
 
+        // The interface's events, as a caller subscribes to them, each passed to its add and remove method.
+        event _DCWSlideEvents_PointerValueChangedEventHandler _DCWSlideEvents_Event.PointerValueChanged { add { add_PointerValueChanged(value); } remove { remove_PointerValueChanged(value); } }
+
+        event _DCWSlideEvents_ClickEventHandler _DCWSlideEvents_Event.Click { add { add_Click(value); } remove { remove_Click(value); } }
+
+        event _DCWSlideEvents_DblClickEventHandler _DCWSlideEvents_Event.DblClick { add { add_DblClick(value); } remove { remove_DblClick(value); } }
+
+        event _DCWSlideEvents_KeyDownEventHandler _DCWSlideEvents_Event.KeyDown { add { add_KeyDown(value); } remove { remove_KeyDown(value); } }
+
+        event _DCWSlideEvents_ReadyStateChangeEventHandler _DCWSlideEvents_Event.ReadyStateChange { add { add_ReadyStateChange(value); } remove { remove_ReadyStateChange(value); } }
+
+        event _DCWSlideEvents_KeyPressEventHandler _DCWSlideEvents_Event.KeyPress { add { add_KeyPress(value); } remove { remove_KeyPress(value); } }
+
+        event _DCWSlideEvents_KeyUpEventHandler _DCWSlideEvents_Event.KeyUp { add { add_KeyUp(value); } remove { remove_KeyUp(value); } }
+
+        event _DCWSlideEvents_MouseDownEventHandler _DCWSlideEvents_Event.MouseDown { add { add_MouseDown(value); } remove { remove_MouseDown(value); } }
+
+        event _DCWSlideEvents_MouseMoveEventHandler _DCWSlideEvents_Event.MouseMove { add { add_MouseMove(value); } remove { remove_MouseMove(value); } }
+
+        event _DCWSlideEvents_MouseUpEventHandler _DCWSlideEvents_Event.MouseUp { add { add_MouseUp(value); } remove { remove_MouseUp(value); } }
+
+        event _DCWSlideEvents_PointerValueCommittedEventHandler _DCWSlideEvents_Event.PointerValueCommitted { add { add_PointerValueCommitted(value); } remove { remove_PointerValueCommitted(value); } }
+
+        event _DCWSlideEvents_CWBindingDataUpdatedEventHandler _DCWSlideEvents_Event.CWBindingDataUpdated { add { add_CWBindingDataUpdated(value); } remove { remove_CWBindingDataUpdated(value); } }
+
+        event _DCWSlideEvents_CWBindingStatusUpdatedEventHandler _DCWSlideEvents_Event.CWBindingStatusUpdated { add { add_CWBindingStatusUpdated(value); } remove { remove_CWBindingStatusUpdated(value); } }
+
         /// <summary>
         /// Keeps the control object for later lookups. No connection point is requested here, so
         /// constructing a provider has no effect on the control until the first add.
