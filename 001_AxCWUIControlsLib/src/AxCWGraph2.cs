@@ -156,7 +156,7 @@ namespace AxCWUIControlsLib
                 base.Font = value;
                 if (ocx != null)
                 {
-                    ocx.Font = (CWUIControlsLib.IFontDisp) GetIFontFromFont(value);
+                    ocx.Font = (stdole.IFontDisp) GetIFontFromFont(value);
                 }
             }
         }

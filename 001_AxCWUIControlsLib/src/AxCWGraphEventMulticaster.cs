@@ -9,9 +9,9 @@ namespace AxCWUIControlsLib
 	public class AxCWGraphEventMulticaster : _DCWGraphEvents
 	{
 		
-		private AxCWGraph parent;
+		private AxCWGraph2 parent;
 		
-		public AxCWGraphEventMulticaster(AxCWGraph parent)
+		public AxCWGraphEventMulticaster(AxCWGraph2 parent)
 		{
 			this.parent = parent;
 		}

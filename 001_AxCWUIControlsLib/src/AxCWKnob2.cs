@@ -102,7 +102,7 @@ namespace AxCWUIControlsLib
 				base.Font = value;
 				if (ocx != null)
 				{
-					ocx.Font = ((CWUIControlsLib.IFontDisp) (System.Windows.Forms.AxHost.GetIFontFromFont(value)));
+					ocx.Font = ((stdole.IFontDisp) (System.Windows.Forms.AxHost.GetIFontFromFont(value)));
 				}
 			}
 		}
@@ -573,7 +573,7 @@ namespace AxCWUIControlsLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ControlImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			CWUIControlsLib.IPictureDisp source;
+			stdole.IPictureDisp source;
 			source = ocx.ControlImage();
 			return System.Windows.Forms.AxHost.GetPictureFromIPicture((System.Object) source);
 		}
@@ -602,7 +602,7 @@ namespace AxCWUIControlsLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ControlImageEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			CWUIControlsLib.IPictureDisp source;
+			stdole.IPictureDisp source;
 			source = ocx.ControlImageEx(dpiX, dpiY);
 			return System.Windows.Forms.AxHost.GetPictureFromIPicture((System.Object) source);
 		}

@@ -13,7 +13,7 @@ namespace AxCWUIControlsLib
 	public class AxCWNumEdit : System.Windows.Forms.AxHost
 	{
 		private CWUIControlsLib._DCWNumEdit ocx;
-		private AxCWNumEditEventMulticaster eventMulticaster;
+		private AxCWNumEdit2EventMulticaster eventMulticaster;
 		private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
     
 		#region AxCWNumEdit Constructor
@@ -47,7 +47,7 @@ namespace AxCWUIControlsLib
 			{
 				base.Font = value;
 				if ( ocx != null )
-					ocx.Font  = (CWUIControlsLib.IFontDisp)GetIFontFromFont(value);
+					ocx.Font  = (stdole.IFontDisp)GetIFontFromFont(value);
 			}
 		}
 		#endregion
@@ -636,7 +636,7 @@ namespace AxCWUIControlsLib
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("ControlImage", AxHost.ActiveXInvokeKind.MethodInvoke);
-			CWUIControlsLib.IPictureDisp ret =  (CWUIControlsLib.IPictureDisp)ocx.ControlImage();
+			stdole.IPictureDisp ret =  (stdole.IPictureDisp)ocx.ControlImage();
 			return System.Windows.Forms.AxHost.GetPictureFromIPicture(ret);
 		}
 
@@ -651,7 +651,7 @@ namespace AxCWUIControlsLib
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("ControlImageEx", AxHost.ActiveXInvokeKind.MethodInvoke);
-			CWUIControlsLib.IPictureDisp ret =  (CWUIControlsLib.IPictureDisp)ocx.ControlImageEx(dpiX, dpiY);
+			stdole.IPictureDisp ret =  (stdole.IPictureDisp)ocx.ControlImageEx(dpiX, dpiY);
 			return System.Windows.Forms.AxHost.GetPictureFromIPicture(ret);
 		}
 		#endregion
@@ -662,7 +662,7 @@ namespace AxCWUIControlsLib
 		{
 			try 
 			{
-				eventMulticaster = new AxCWNumEditEventMulticaster(this);
+				eventMulticaster = new AxCWNumEdit2EventMulticaster(this);
 				cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(CWUIControlsLib._DCWNumEditEvents));
 			} 
 			catch(Exception) 

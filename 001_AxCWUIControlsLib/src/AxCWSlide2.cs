@@ -116,7 +116,7 @@ namespace AxCWUIControlsLib
 				base.Font = value;
 				if (ocx != null)
 				{
-					ocx.Font = (CWUIControlsLib.IFontDisp)AxHost.GetIFontFromFont(value);
+					ocx.Font = (stdole.IFontDisp)AxHost.GetIFontFromFont(value);
 				}
 			}
 		}
@@ -940,7 +940,7 @@ namespace AxCWUIControlsLib
 			{
 				throw new AxHost.InvalidActiveXStateException("ControlImage", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			CWUIControlsLib.IPictureDisp pictureDisp = ocx.ControlImage();
+			stdole.IPictureDisp pictureDisp = ocx.ControlImage();
 			return AxHost.GetPictureFromIPicture(pictureDisp);
 		}
 
@@ -968,7 +968,7 @@ namespace AxCWUIControlsLib
 			{
 				throw new AxHost.InvalidActiveXStateException("ControlImageEx", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			CWUIControlsLib.IPictureDisp pictureDisp = ocx.ControlImageEx(dpiX, dpiY);
+			stdole.IPictureDisp pictureDisp = ocx.ControlImageEx(dpiX, dpiY);
 			return AxHost.GetPictureFromIPicture(pictureDisp);
 		}
 

@@ -1,6 +1,6 @@
 /*
  * Receives callbacks for the numeric entry control through the _DCWNumEditEvents interface and
- * re-raises each one on the AxCWNumEdit2 instance that owns it. It also declares the handler
+ * re-raises each one on the AxCWNumEdit instance that owns it. It also declares the handler
  * delegate types for the button, graph, knob, numeric entry and slide event-argument classes. Each
  * callback wraps its arguments in a new event-argument object and calls the matching RaiseOn
  * method on the stored parent, passing the parent as sender. For parameters passed by reference,
@@ -23,13 +23,13 @@ namespace AxCWUIControlsLib {
         /// Every callback dereferences this field with no null check, so a null parent makes the
         /// first callback throw NullReferenceException.
         /// </summary>
-        private AxCWUIControlsLib.AxCWNumEdit2 parent;
+        private AxCWUIControlsLib.AxCWNumEdit parent;
         
         /// <summary>
         /// The field is only assigned here and nowhere reassigns it, so one multicaster forwards to
         /// one control for its whole life.
         /// </summary>
-        public AxCWNumEdit2EventMulticaster(AxCWUIControlsLib.AxCWNumEdit2 parent) {
+        public AxCWNumEdit2EventMulticaster(AxCWUIControlsLib.AxCWNumEdit parent) {
             this.parent = parent;
         }
         

@@ -71,7 +71,7 @@ namespace AxCWUIControlsLib
                 base.Font = value;
                 if ((ocx != null))
                 {
-                    ocx.Font = ((CWUIControlsLib.IFontDisp)(AxHost.GetIFontFromFont(value)));
+                    ocx.Font = ((stdole.IFontDisp)(AxHost.GetIFontFromFont(value)));
                 }
             }
         }
@@ -974,7 +974,7 @@ namespace AxCWUIControlsLib
             {
                 throw new AxHost.InvalidActiveXStateException("ControlImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            CWUIControlsLib.IPictureDisp ret = ocx.ControlImage();
+            stdole.IPictureDisp ret = ocx.ControlImage();
             return AxHost.GetPictureFromIPicture(ret);
         }
 
@@ -993,7 +993,7 @@ namespace AxCWUIControlsLib
             {
                 throw new AxHost.InvalidActiveXStateException("ControlImageEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            CWUIControlsLib.IPictureDisp ret = ocx.ControlImageEx(dpiX, dpiY);
+            stdole.IPictureDisp ret = ocx.ControlImageEx(dpiX, dpiY);
             return AxHost.GetPictureFromIPicture(ret);
         }
 

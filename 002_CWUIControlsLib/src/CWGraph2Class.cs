@@ -71,5 +71,98 @@ namespace CWUIControlsLib
         public virtual extern event _DCWGraphEvents_CWBindingDataUpdatedEventHandler CWBindingDataUpdated;
         public virtual extern event _DCWGraphEvents_CWBindingStatusUpdatedEventHandler CWBindingStatusUpdated;
         public virtual extern event _DCWGraphEvents_PlotAreaBoundsChangeEventHandler PlotAreaBoundsChange;
+
+        [DispId(-514)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(-514)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-514)] set; }
+
+        [DispId(1), ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint PlotAreaColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] set; }
+
+        [DispId(2)]
+        public virtual extern CWPictureDisp PlotAreaImage { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+
+        [DispId(3)]
+        public virtual extern CWGraphTrackModes TrackMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] set; }
+
+        [DispId(-512)]
+        public virtual extern IFontDisp Font { [MethodImpl(MethodImplOptions.InternalCall), DispId(-512)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-512)] set; }
+
+        [DispId(4)]
+        public virtual extern CWPlot PlotTemplate { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+
+        [DispId(5)]
+        public virtual extern CWChartStyles ChartStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] set; }
+
+        [DispId(6)]
+        public virtual extern int ChartLength { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] set; }
+
+        [DispId(7)]
+        public virtual extern CWPictureDisp GraphFrameImage { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] set; }
+
+        [DispId(8), ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint GraphFrameColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] set; }
+
+        [DispId(9)]
+        public virtual extern bool ImmediateUpdates { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] set; }
+
+        [DispId(-518)]
+        public virtual extern string Caption { [MethodImpl(MethodImplOptions.InternalCall), DispId(-518)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-518)] set; }
+
+        [DispId(-501), ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint BackColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(-501)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-501)] set; }
+
+        [DispId(-525)]
+        public virtual extern int ReadyState { [MethodImpl(MethodImplOptions.InternalCall), DispId(-525)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-525)] set; }
+
+        [DispId(20)]
+        public virtual extern bool Windowless { [MethodImpl(MethodImplOptions.InternalCall), DispId(20)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(20)] set; }
+
+        [DispId(0x16), ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint CaptionColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x16)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x16)] set; }
+
+        [DispId(0x18)]
+        public virtual extern CWKeyboardModes KeyboardMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x18)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x18)] set; }
+
+        [DispId(0x1f)]
+        public virtual extern double DefaultxInc { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f)] set; }
+
+        [DispId(0x20)]
+        public virtual extern double DefaultxFirst { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x20)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x20)] set; }
+
+        [DispId(0x21)]
+        public virtual extern bool DefaultPlotPerRow { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x21)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x21)] set; }
+
+        [DispId(0x22)]
+        public virtual extern object YDataAppend { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x22)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x22)] set; }
+
+        [DispId(0x23)]
+        public virtual extern object XYDataAppend { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x23)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x23)] set; }
+
+        [DispId(0x24)]
+        public virtual extern object YData { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24)] set; }
+
+        [DispId(0x25)]
+        public virtual extern object XYData { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x25)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x25)] set; }
+
+        [DispId(0x26)]
+        public virtual extern CWGraphFrameStyles GraphFrameStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x26)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x26)] set; }
+
+        [DispId(40)]
+        public virtual extern CWAnnotation AnnotationTemplate { [MethodImpl(MethodImplOptions.InternalCall), DispId(40)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(40)] set; }
+
+        [DispId(10)]
+        public virtual extern CWPlots Plots { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; }
+
+        [DispId(11)]
+        public virtual extern CWAxes Axes { [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] get; }
+
+        [DispId(15)]
+        public virtual extern CWCursors Cursors { [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] get; }
+
+        [DispId(0x115)]
+        public virtual extern CWBindings CWBindings { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x115)] get; }
+
+        [DispId(0x27)]
+        public virtual extern CWAnnotations Annotations { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27)] get; }
     }
 }

@@ -36,6 +36,87 @@ namespace CWUIControlsLib
         [PreserveSig]
         [DispId(24)]
         [return: MarshalAs(UnmanagedType.Interface)] IPictureDisp ControlImageEx(int dpiX, int dpiY);
+
+        [DispId(-512)]
+        IFontDisp Font { get; set; }
+
+        [DispId(-514)]
+        bool Enabled { get; set; }
+
+        [DispId(0)]
+        object _Value { get; set; }
+
+        [DispId(1)]
+        object Value { get; set; }
+
+        [DispId(2)]
+        CWNumEditModes Mode { get; set; }
+
+        [DispId(3)]
+        bool IncDecButtonVisible { get; set; }
+
+        [DispId(5)]
+        object IncDecValue { get; set; }
+
+        [DispId(6)]
+        object Minimum { get; set; }
+
+        [DispId(7)]
+        object Maximum { get; set; }
+
+        [DispId(8)]
+        int AccelTime { get; set; }
+
+        [DispId(9)]
+        object AccelInc { get; set; }
+
+        [DispId(10), ComAliasName("stdole.OLE_COLOR")]
+        uint BackColorText { get; set; }
+
+        [DispId(11), ComAliasName("stdole.OLE_COLOR")]
+        uint ForeColorText { get; set; }
+
+        [DispId(12)]
+        CWPositions IncDecButtonPosition { get; set; }
+
+        [DispId(13)]
+        CWAlignments Alignment { get; set; }
+
+        [DispId(14)]
+        CWAppearances Appearance { get; set; }
+
+        [DispId(15)]
+        CWBorderStyles BorderStyle { get; set; }
+
+        [DispId(16)]
+        bool RangeChecking { get; set; }
+
+        [DispId(17)]
+        string FormatString { get; set; }
+
+        [DispId(-517)]
+        string Text { get; set; }
+
+        [DispId(18)]
+        bool Discrete { get; set; }
+
+        [DispId(19)]
+        object DiscreteInterval { get; set; }
+
+        [DispId(20)]
+        object DiscreteBase { get; set; }
+
+        [DispId(22)]
+        CWNumEditButtonStyles ButtonStyle { get; set; }
+
+        [DispId(23), ComAliasName("stdole.OLE_COLOR")]
+        uint ButtonColor { get; set; }
+
+        [DispId(-501), ComAliasName("stdole.OLE_COLOR")]
+        uint BackColor { get; set; }
+
+        [DispId(277)]
+        CWBindings CWBindings { get; }
     }
 
     [ComImport()]

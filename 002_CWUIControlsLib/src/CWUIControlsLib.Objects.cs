@@ -73,4 +73,59 @@ namespace CWUIControlsLib
     public interface CWStatistics_CI
     {
     }
+
+    [ComImport, Guid("7D9A835E-5F8C-408F-8DC2-6AE7E36BF943"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface CWAxis
+    {
+    }
+
+    [ComImport, Guid("9812EB81-D861-49A0-AB34-89BBB04581CC"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface CWAxes
+    {
+    }
+
+    [ComImport, Guid("8C13CA9A-8C8B-427F-A3CF-8231F38240EC"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface CWPlot
+    {
+    }
+
+    [ComImport, Guid("56DD87C2-D6E0-4EE8-9303-33F53D40482B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface CWPlots
+    {
+    }
+
+    [ComImport, Guid("0ABDBAEE-AED3-4DFD-AF32-674DA9F63DB4"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface CWCursors
+    {
+    }
+
+    [ComImport, Guid("8852A431-4012-4B7A-9584-F53C6BE2DC0D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface CWAnnotation
+    {
+    }
+
+    [ComImport, Guid("57223EEF-BE5C-41C0-96B5-48028B997CBF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface CWAnnotations
+    {
+    }
+
+    [ComImport, Guid("B07C9629-1685-48BB-A465-299E44DC57D7"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface CWPointer
+    {
+    }
+
+    [ComImport, Guid("26CEDCDF-B006-4752-B286-2C5677E5E1B0"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface CWPointers
+    {
+    }
+
+    [ComImport, Guid("B39E77D0-C0DC-41A9-92C7-85FE4DDE2E2C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface CWStatistics
+    {
+    }
+
+    [ComImport, Guid("3676FB3B-0C04-4F78-82F7-2887B9B09AA6"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface CWPictureDisp
+    {
+    }
 }

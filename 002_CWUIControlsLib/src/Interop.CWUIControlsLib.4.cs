@@ -341,5 +341,98 @@ namespace CWUIControlsLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(42)]
         void GetPlotAreaBounds(ref int Left, ref int top, ref int Width, ref int Height);
+
+        [DispId(-514)]
+        bool Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(-514)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-514)] set; }
+
+        [DispId(1), ComAliasName("stdole.OLE_COLOR")]
+        uint PlotAreaColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] set; }
+
+        [DispId(2)]
+        CWPictureDisp PlotAreaImage { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+
+        [DispId(3)]
+        CWGraphTrackModes TrackMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] set; }
+
+        [DispId(-512)]
+        IFontDisp Font { [MethodImpl(MethodImplOptions.InternalCall), DispId(-512)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-512)] set; }
+
+        [DispId(4)]
+        CWPlot PlotTemplate { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+
+        [DispId(5)]
+        CWChartStyles ChartStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] set; }
+
+        [DispId(6)]
+        int ChartLength { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] set; }
+
+        [DispId(7)]
+        CWPictureDisp GraphFrameImage { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] set; }
+
+        [DispId(8), ComAliasName("stdole.OLE_COLOR")]
+        uint GraphFrameColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] set; }
+
+        [DispId(9)]
+        bool ImmediateUpdates { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] set; }
+
+        [DispId(-518)]
+        string Caption { [MethodImpl(MethodImplOptions.InternalCall), DispId(-518)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-518)] set; }
+
+        [DispId(-501), ComAliasName("stdole.OLE_COLOR")]
+        uint BackColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(-501)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-501)] set; }
+
+        [DispId(-525)]
+        int ReadyState { [MethodImpl(MethodImplOptions.InternalCall), DispId(-525)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-525)] set; }
+
+        [DispId(20)]
+        bool Windowless { [MethodImpl(MethodImplOptions.InternalCall), DispId(20)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(20)] set; }
+
+        [DispId(0x16), ComAliasName("stdole.OLE_COLOR")]
+        uint CaptionColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x16)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x16)] set; }
+
+        [DispId(0x18)]
+        CWKeyboardModes KeyboardMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x18)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x18)] set; }
+
+        [DispId(0x1f)]
+        double DefaultxInc { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f)] set; }
+
+        [DispId(0x20)]
+        double DefaultxFirst { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x20)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x20)] set; }
+
+        [DispId(0x21)]
+        bool DefaultPlotPerRow { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x21)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x21)] set; }
+
+        [DispId(0x22)]
+        object YDataAppend { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x22)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x22)] set; }
+
+        [DispId(0x23)]
+        object XYDataAppend { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x23)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x23)] set; }
+
+        [DispId(0x24)]
+        object YData { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24)] set; }
+
+        [DispId(0x25)]
+        object XYData { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x25)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x25)] set; }
+
+        [DispId(0x26)]
+        CWGraphFrameStyles GraphFrameStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x26)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x26)] set; }
+
+        [DispId(40)]
+        CWAnnotation AnnotationTemplate { [MethodImpl(MethodImplOptions.InternalCall), DispId(40)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(40)] set; }
+
+        [DispId(10)]
+        CWPlots Plots { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; }
+
+        [DispId(11)]
+        CWAxes Axes { [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] get; }
+
+        [DispId(15)]
+        CWCursors Cursors { [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] get; }
+
+        [DispId(0x115)]
+        CWBindings CWBindings { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x115)] get; }
+
+        [DispId(0x27)]
+        CWAnnotations Annotations { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27)] get; }
     }
 }

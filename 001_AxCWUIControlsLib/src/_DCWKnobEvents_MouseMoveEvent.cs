@@ -1,0 +1,21 @@
+namespace AxCWUIControlsLib
+{
+	public class _DCWKnobEvents_MouseMoveEvent
+	{
+		public short button;
+		
+		public short shift;
+		
+		public int x;
+		
+		public int y;
+		
+		public _DCWKnobEvents_MouseMoveEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+}

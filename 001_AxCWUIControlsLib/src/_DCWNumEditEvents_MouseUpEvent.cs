@@ -1,0 +1,21 @@
+namespace AxCWUIControlsLib
+{
+	public class _DCWNumEditEvents_MouseUpEvent
+	{
+		public short button;
+		
+		public short shift;
+		
+		public int x;
+		
+		public int y;
+		
+		public _DCWNumEditEvents_MouseUpEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+}
