@@ -8,7 +8,7 @@ using Xunit;
 public class EventProviderTests
 {
     [Fact]
-    public void SlideEventsReachOnlyTheirHandlersAndRefValuesComeBack()
+    public void SlideEventsReachOnlyTheirHandlersAndDisposeUnadvisesAll()
     {
         var control = new ControlStandIn<_DCWSlideEvents>();
         var events = Host.Provider<_DCWSlideEvents_Event>(control);
@@ -28,6 +28,12 @@ public class EventProviderTests
         events.PointerValueChanged -= first;
         control.Raise(slide => slide.PointerValueChanged(3, ref raised));
         Assert.Equal(new[] { "second 3 7" }, calls);
+
+        calls.Clear();
+        ((IDisposable)events).Dispose();
+        control.Raise(slide => slide.PointerValueChanged(3, ref raised));
+        control.Raise(slide => slide.Click());
+        Assert.Empty(calls);
     }
 
     [Fact]

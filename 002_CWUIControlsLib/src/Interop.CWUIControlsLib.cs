@@ -262,7 +262,8 @@ namespace CWUIControlsLib
     /// handlers. Every add creates its own sink and connection, even for a handler that was already
     /// added. Every remove undoes exactly one of them, so a delegate added twice needs two removes.
     /// The connection point and the sink list are created together on demand and dropped together
-    /// when the last sink goes. Both are touched only while holding the lock on this instance.
+    /// when the last sink goes or at Dispose. Both are touched only while holding the lock on this
+    /// instance.
     /// </summary>
     internal sealed class _DCWSlideEvents_EventProvider : _DCWSlideEvents_Event, IDisposable
     {
@@ -1553,12 +1554,30 @@ namespace CWUIControlsLib
         }
 
         /// <summary>
-        /// Only suppresses finalization and leaves advised sinks, the list and the connection point
-        /// as they are. Sinks are unadvised and the connection point released only through the
-        /// remove methods.
+        /// Under the lock, unadvises every listed sink, releases the connection point and sets both
+        /// fields back to null, then suppresses finalization. A failing COM call does not leave it.
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (CWUIControlsLib._DCWSlideEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
             System.GC.SuppressFinalize(this);
         }
     }
