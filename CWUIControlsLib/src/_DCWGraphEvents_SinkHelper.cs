@@ -131,115 +131,115 @@ namespace CWUIControlsLib
             }
         }
         
-        public void CursorChange(ref int cursorIndex, ref object xPosition, ref object yPosition, ref bool tracking)
+        public void CursorChange(ref int cursorIndex, ref object xPos, ref object yPos, ref bool bTracking)
         {
             if ((m_CursorChangeDelegate != null))
             {
-                m_CursorChangeDelegate(ref cursorIndex, ref xPosition, ref yPosition, ref tracking);
+                m_CursorChangeDelegate(ref cursorIndex, ref xPos, ref yPos, ref bTracking);
             }
         }
         
-        public void CursorMouseMove(ref short button, ref short shift, ref object xData, ref object yData, ref short index, ref int pointIndex)
+        public void CursorMouseMove(ref short button, ref short shift, ref object xPos, ref object yPos, ref short cursorIndex, ref int cursorPart)
         {
             if ((m_CursorMouseMoveDelegate != null))
             {
-                m_CursorMouseMoveDelegate(ref button, ref shift, ref xData, ref yData, ref index, ref pointIndex);
+                m_CursorMouseMoveDelegate(ref button, ref shift, ref xPos, ref yPos, ref cursorIndex, ref cursorPart);
             }
         }
         
-        public void CursorMouseUp(ref short button, ref short shift, ref object xData, ref object yData, ref short index, ref int pointIndex)
+        public void CursorMouseUp(ref short button, ref short shift, ref object xPos, ref object yPos, ref short cursorIndex, ref int cursorPart)
         {
             if ((m_CursorMouseUpDelegate != null))
             {
-                m_CursorMouseUpDelegate(ref button, ref shift, ref xData, ref yData, ref index, ref pointIndex);
+                m_CursorMouseUpDelegate(ref button, ref shift, ref xPos, ref yPos, ref cursorIndex, ref cursorPart);
             }
         }
         
-        public void CursorMouseDown(ref short button, ref short shift, ref object xData, ref object yData, ref short index, ref int pointIndex)
+        public void CursorMouseDown(ref short button, ref short shift, ref object xPos, ref object yPos, ref short cursorIndex, ref int cursorPart)
         {
             if ((m_CursorMouseDownDelegate != null))
             {
-                m_CursorMouseDownDelegate(ref button, ref shift, ref xData, ref yData, ref index, ref pointIndex);
+                m_CursorMouseDownDelegate(ref button, ref shift, ref xPos, ref yPos, ref cursorIndex, ref cursorPart);
             }
         }
         
-        public void PlotMouseDown(ref short button, ref short shift, ref object xData, ref object yData, ref short index, ref int pointIndex)
+        public void PlotMouseDown(ref short button, ref short shift, ref object xData, ref object yData, ref short plotIndex, ref int pointIndex)
         {
             if ((m_PlotMouseDownDelegate != null))
             {
-                m_PlotMouseDownDelegate(ref button, ref shift, ref xData, ref yData, ref index, ref pointIndex);
+                m_PlotMouseDownDelegate(ref button, ref shift, ref xData, ref yData, ref plotIndex, ref pointIndex);
             }
         }
         
-        public void PlotMouseMove(ref short button, ref short shift, ref object xData, ref object yData, ref short index, ref int pointIndex)
+        public void PlotMouseMove(ref short button, ref short shift, ref object xData, ref object yData, ref short plotIndex, ref int pointIndex)
         {
             if ((m_PlotMouseMoveDelegate != null))
             {
-                m_PlotMouseMoveDelegate(ref button, ref shift, ref xData, ref yData, ref index, ref pointIndex);
+                m_PlotMouseMoveDelegate(ref button, ref shift, ref xData, ref yData, ref plotIndex, ref pointIndex);
             }
         }
         
-        public void PlotMouseUp(ref short button, ref short shift, ref object xData, ref object yData, ref short index, ref int pointIndex)
+        public void PlotMouseUp(ref short button, ref short shift, ref object xData, ref object yData, ref short plotIndex, ref int pointIndex)
         {
             if ((m_PlotMouseUpDelegate != null))
             {
-                m_PlotMouseUpDelegate(ref button, ref shift, ref xData, ref yData, ref index, ref pointIndex);
+                m_PlotMouseUpDelegate(ref button, ref shift, ref xData, ref yData, ref plotIndex, ref pointIndex);
             }
         }
         
-        public void PlotAreaMouseDown(ref short button, ref short shift, ref object xData, ref object yData)
+        public void PlotAreaMouseDown(ref short button, ref short shift, ref object xPos, ref object yPos)
         {
             if ((m_PlotAreaMouseDownDelegate != null))
             {
-                m_PlotAreaMouseDownDelegate(ref button, ref shift, ref xData, ref yData);
+                m_PlotAreaMouseDownDelegate(ref button, ref shift, ref xPos, ref yPos);
             }
         }
         
-        public void PlotAreaMouseMove(ref short button, ref short shift, ref object xData, ref object yData)
+        public void PlotAreaMouseMove(ref short button, ref short shift, ref object xPos, ref object yPos)
         {
             if ((m_PlotAreaMouseMoveDelegate != null))
             {
-                m_PlotAreaMouseMoveDelegate(ref button, ref shift, ref xData, ref yData);
+                m_PlotAreaMouseMoveDelegate(ref button, ref shift, ref xPos, ref yPos);
             }
         }
         
-        public void PlotAreaMouseUp(ref short button, ref short shift, ref object xData, ref object yData)
+        public void PlotAreaMouseUp(ref short button, ref short shift, ref object xPos, ref object yPos)
         {
             if ((m_PlotAreaMouseUpDelegate != null))
             {
-                m_PlotAreaMouseUpDelegate(ref button, ref shift, ref xData, ref yData);
+                m_PlotAreaMouseUpDelegate(ref button, ref shift, ref xPos, ref yPos);
             }
         }
         
-        public void AnnotationChange(ref int annotationIndex, ref int element, ref bool tracking)
+        public void AnnotationChange(ref int annotationIndex, ref int annotationPart, ref bool bTracking)
         {
             if ((m_AnnotationChangeDelegate != null))
             {
-                m_AnnotationChangeDelegate(ref annotationIndex, ref element, ref tracking);
+                m_AnnotationChangeDelegate(ref annotationIndex, ref annotationPart, ref bTracking);
             }
         }
         
-        public void AnnotationMouseMove(ref short button, ref short shift, ref double xData, ref double yData, ref int annotationIndex, ref int element)
+        public void AnnotationMouseMove(ref short button, ref short shift, ref double xPos, ref double yPos, ref int annotationIndex, ref int annotationPart)
         {
             if ((m_AnnotationMouseMoveDelegate != null))
             {
-                m_AnnotationMouseMoveDelegate(ref button, ref shift, ref xData, ref yData, ref annotationIndex, ref element);
+                m_AnnotationMouseMoveDelegate(ref button, ref shift, ref xPos, ref yPos, ref annotationIndex, ref annotationPart);
             }
         }
         
-        public void AnnotationMouseUp(ref short button, ref short shift, ref double xData, ref double yData, ref int annotationIndex, ref int element)
+        public void AnnotationMouseUp(ref short button, ref short shift, ref double xPos, ref double yPos, ref int annotationIndex, ref int annotationPart)
         {
             if ((m_AnnotationMouseUpDelegate != null))
             {
-                m_AnnotationMouseUpDelegate(ref button, ref shift, ref xData, ref yData, ref annotationIndex, ref element);
+                m_AnnotationMouseUpDelegate(ref button, ref shift, ref xPos, ref yPos, ref annotationIndex, ref annotationPart);
             }
         }
         
-        public void AnnotationMouseDown(ref short button, ref short shift, ref double xData, ref double yData, ref int annotationIndex, ref int element)
+        public void AnnotationMouseDown(ref short button, ref short shift, ref double xPos, ref double yPos, ref int annotationIndex, ref int annotationPart)
         {
             if ((m_AnnotationMouseDownDelegate != null))
             {
-                m_AnnotationMouseDownDelegate(ref button, ref shift, ref xData, ref yData, ref annotationIndex, ref element);
+                m_AnnotationMouseDownDelegate(ref button, ref shift, ref xPos, ref yPos, ref annotationIndex, ref annotationPart);
             }
         }
         
@@ -267,27 +267,27 @@ namespace CWUIControlsLib
             }
         }
         
-        public void CWBindingDataUpdated(short bindingIndex, CWData data, ref bool update)
+        public void CWBindingDataUpdated(short index, CWData data, ref bool ignore)
         {
             if ((m_CWBindingDataUpdatedDelegate != null))
             {
-                m_CWBindingDataUpdatedDelegate(bindingIndex, data, ref update);
+                m_CWBindingDataUpdatedDelegate(index, data, ref ignore);
             }
         }
         
-        public void CWBindingStatusUpdated(short bindingIndex, int status, int error, String message)
+        public void CWBindingStatusUpdated(short index, int status, int error, String message)
         {
             if ((m_CWBindingStatusUpdatedDelegate != null))
             {
-                m_CWBindingStatusUpdatedDelegate(bindingIndex, status, error, message);
+                m_CWBindingStatusUpdatedDelegate(index, status, error, message);
             }
         }
         
-        public void PlotAreaBoundsChange(ref int left, ref int top, ref int right, ref int bottom)
+        public void PlotAreaBoundsChange(ref int left, ref int top, ref int width, ref int height)
         {
             if ((m_PlotAreaBoundsChangeDelegate != null))
             {
-                m_PlotAreaBoundsChangeDelegate(ref left, ref top, ref right, ref bottom);
+                m_PlotAreaBoundsChangeDelegate(ref left, ref top, ref width, ref height);
             }
         }
         

@@ -17,7 +17,7 @@ namespace CWUIControlsLib {
     ///_DCWKnobEvents_SinkHelper
     /// </summary>
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public sealed class _DCWKnobEvents_SinkHelper : _DCWKnobEvents {
         
         /// <summary>
@@ -71,11 +71,11 @@ namespace CWUIControlsLib {
         /// <summary>
         /// Called by COM when the control raises this event. A sink created for another event has a
         /// null field here and does nothing. The value is passed by reference, so if a handler
-        /// assigns b, the new value is marshaled back to the caller on return.
+        /// assigns value, the new value is marshaled back to the caller on return.
         /// </summary>
-        public void PointerValueChanged(int a, ref object b) {
+        public void PointerValueChanged(int pointer, ref object value) {
             if ((this.m_PointerValueChangedDelegate != null)) {
-                this.m_PointerValueChangedDelegate(a, ref b);
+                this.m_PointerValueChangedDelegate(pointer, ref value);
             }
         }
         
@@ -95,12 +95,12 @@ namespace CWUIControlsLib {
         }
         
         /// <summary>
-        /// The first argument is passed by reference, so a handler can replace it and the caller
-        /// sees the new value. The second is a plain copy.
+        /// keyCode is passed by reference, so a handler can replace it and the caller
+        /// sees the new value. shift is a plain copy.
         /// </summary>
-        public void KeyDown(ref short a, short b) {
+        public void KeyDown(ref short keyCode, short shift) {
             if ((this.m_KeyDownDelegate != null)) {
-                this.m_KeyDownDelegate(ref a, b);
+                this.m_KeyDownDelegate(ref keyCode, shift);
             }
         }
         
@@ -111,18 +111,18 @@ namespace CWUIControlsLib {
         }
         
         /// <summary>
-        /// A handler can overwrite a, and the changed value is returned to the caller through the
-        /// ref parameter.
+        /// A handler can overwrite keyAscii, and the changed value is returned to the caller through
+        /// the ref parameter.
         /// </summary>
-        public void KeyPress(ref short a) {
+        public void KeyPress(ref short keyAscii) {
             if ((this.m_KeyPressDelegate != null)) {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref keyAscii);
             }
         }
         
-        public void KeyUp(ref short a, short b) {
+        public void KeyUp(ref short keyCode, short shift) {
             if ((this.m_KeyUpDelegate != null)) {
-                this.m_KeyUpDelegate(ref a, b);
+                this.m_KeyUpDelegate(ref keyCode, shift);
             }
         }
         
@@ -130,41 +130,41 @@ namespace CWUIControlsLib {
         /// All four arguments are passed by value, so nothing the handler does flows back.
         /// MouseMove and MouseUp below have the same shape.
         /// </summary>
-        public void MouseDown(short a, short b, int c, int d) {
+        public void MouseDown(short button, short shift, int x, int y) {
             if ((this.m_MouseDownDelegate != null)) {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(button, shift, x, y);
             }
         }
         
-        public void MouseMove(short a, short b, int c, int d) {
+        public void MouseMove(short button, short shift, int x, int y) {
             if ((this.m_MouseMoveDelegate != null)) {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(button, shift, x, y);
             }
         }
         
-        public void MouseUp(short a, short b, int c, int d) {
+        public void MouseUp(short button, short shift, int x, int y) {
             if ((this.m_MouseUpDelegate != null)) {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(button, shift, x, y);
             }
         }
         
         /// <summary>
-        /// Same pattern as PointerValueChanged: b is forwarded by reference, so a handler's
+        /// Same pattern as PointerValueChanged: value is forwarded by reference, so a handler's
         /// assignment reaches the caller.
         /// </summary>
-        public void PointerValueCommitted(int a, ref object b) {
+        public void PointerValueCommitted(int pointer, ref object value) {
             if ((this.m_PointerValueCommittedDelegate != null)) {
-                this.m_PointerValueCommittedDelegate(a, ref b);
+                this.m_PointerValueCommittedDelegate(pointer, ref value);
             }
         }
         
         /// <summary>
-        /// Only c is by reference, so a handler can set that flag and the caller reads it on
-        /// return. b is handed on as the same CWData reference it arrived as.
+        /// Only ignore is by reference, so a handler can set that flag and the caller reads it on
+        /// return. data is handed on as the same CWData reference it arrived as.
         /// </summary>
-        public void CWBindingDataUpdated(short a, CWData b, ref bool c) {
+        public void CWBindingDataUpdated(short index, CWData data, ref bool ignore) {
             if ((this.m_CWBindingDataUpdatedDelegate != null)) {
-                this.m_CWBindingDataUpdatedDelegate(a, b, ref c);
+                this.m_CWBindingDataUpdatedDelegate(index, data, ref ignore);
             }
         }
         
@@ -172,9 +172,9 @@ namespace CWUIControlsLib {
         /// Every argument is by value here, including the string, so nothing a handler changes
         /// returns to the caller.
         /// </summary>
-        public void CWBindingStatusUpdated(short a, int b, int c, string d) {
+        public void CWBindingStatusUpdated(short index, int status, int error, string message) {
             if ((this.m_CWBindingStatusUpdatedDelegate != null)) {
-                this.m_CWBindingStatusUpdatedDelegate(a, b, c, d);
+                this.m_CWBindingStatusUpdatedDelegate(index, status, error, message);
             }
         }
         
@@ -234,12 +234,12 @@ namespace CWUIControlsLib {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectPt = default(global::System.Runtime.InteropServices.ComTypes.IConnectionPoint);
             // Identifier of the event interface whose connection point is requested.
             // FindConnectionPoint takes it by reference, which is why it sits in a local variable.
-            global::System.Guid tmp = new global::System.Guid(new byte[] { 212, 228, 64, 217, 121, 96, 206, 17, 136, 203, 0, 32, 175, 104, 69, 246 });
+            global::System.Guid eventsInterfaceId = new global::System.Guid(new byte[] { 212, 228, 64, 217, 121, 96, 206, 17, 136, 203, 0, 32, 175, 104, 69, 246 });
             // If the container does not expose that connection point, the failure is raised as an
             // exception before either field below is set. The provider then stays unconnected, and
             // the add accessor that called Init does not advise anything.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pConnectPt);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectPt));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out pConnectPt);
+            this.m_ConnectionPoint = pConnectPt;
             // The list is created only here, so it and the connection point become non-null
             // together. In the remove accessors they also become null together.
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
@@ -255,7 +255,7 @@ namespace CWUIControlsLib {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
-                int hr;
+                int cookie;
                 // This is the first subscriber, or the first after a full teardown, so the
                 // provider connects before advising.
                 if ((this.m_ConnectionPoint == null)) {
@@ -265,12 +265,12 @@ namespace CWUIControlsLib {
                 // Adding a handler twice gives two sinks and two calls per event, and each remove
                 // takes away one of them.
                 sinkHelper = new global::CWUIControlsLib._DCWKnobEvents_SinkHelper();
-                hr = 0;
+                cookie = 0;
                 // Advise registers the sink with the control and writes its connection cookie into
-                // hr. If Advise throws, the sink never gets a delegate and is not added to the
+                // cookie. If Advise throws, the sink never gets a delegate and is not added to the
                 // list.
-                this.m_ConnectionPoint.Advise(sinkHelper, out hr);
-                sinkHelper.m_dwCookie = hr;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 // The delegate is attached only after Advise. A call arriving in between finds a
                 // null field and is skipped by the sink.
                 sinkHelper.m_PointerValueChangedDelegate = value;
@@ -280,7 +280,7 @@ namespace CWUIControlsLib {
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                int cookie;
+                int index;
                 int eventCount;
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
                 // A null list means nothing is subscribed, so removing is a no-op. Removing a
@@ -289,13 +289,11 @@ namespace CWUIControlsLib {
                     // eventCount is read before anything is removed, so a value of 1 means the
                     // matched sink was the only one listed.
                     eventCount = this.m_aEventSinkHelpers.Count;
-                    cookie = 0;
-                    // Despite its name, cookie is only the list index here. The connection cookie
-                    // is m_dwCookie on each sink.
+                    index = 0;
                     for (
-                    ; (cookie < eventCount); 
-                    cookie = (cookie + 1)) {
-                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    ; (index < eventCount); 
+                    index = (index + 1)) {
+                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // Delegate equality compares target and method, so a different delegate
                         // instance wrapping the same method on the same object still matches. Only
                         // the first match is removed.
@@ -303,7 +301,7 @@ namespace CWUIControlsLib {
                                     && sinkHelper.m_PointerValueChangedDelegate.Equals(value))) {
                             // RemoveAt shifts later entries down, which does not disturb the loop
                             // because it breaks right after.
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             // Unadvise uses the cookie saved in add, so the control stops calling
                             // this one sink while the others stay connected.
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -337,38 +335,38 @@ namespace CWUIControlsLib {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
-                int hr;
+                int cookie;
                 // A subscription to any event has already created the connection point. Init
                 // therefore runs only when no sink of any kind is listed.
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
                 sinkHelper = new global::CWUIControlsLib._DCWKnobEvents_SinkHelper();
-                hr = 0;
+                cookie = 0;
                 // Each Click handler becomes its own advised sink. COM calls Click once per sink,
                 // and each sink calls its one delegate.
-                this.m_ConnectionPoint.Advise(sinkHelper, out hr);
-                sinkHelper.m_dwCookie = hr;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_ClickDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                int cookie;
+                int index;
                 int eventCount;
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
                 if ((this.m_aEventSinkHelpers != null)) {
                     eventCount = this.m_aEventSinkHelpers.Count;
-                    cookie = 0;
+                    index = 0;
                     for (
-                    ; (cookie < eventCount); 
-                    cookie = (cookie + 1)) {
-                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    ; (index < eventCount); 
+                    index = (index + 1)) {
+                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // Sinks made for other events have a null Click field, so the null check
                         // skips them before Equals is tried.
                         if (((sinkHelper.m_ClickDelegate != null) 
                                     && sinkHelper.m_ClickDelegate.Equals(value))) {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // eventCount counts sinks of all events, so the connection stays open
                             // while any other event still has a handler. Example: one Click sink
@@ -396,36 +394,36 @@ namespace CWUIControlsLib {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
-                int hr;
+                int cookie;
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
                 sinkHelper = new global::CWUIControlsLib._DCWKnobEvents_SinkHelper();
-                hr = 0;
+                cookie = 0;
                 // The cookie is stored on the helper before the helper is listed, so every listed
                 // helper can later be unadvised.
-                this.m_ConnectionPoint.Advise(sinkHelper, out hr);
-                sinkHelper.m_dwCookie = hr;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_DblClickDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                int cookie;
+                int index;
                 int eventCount;
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
                 if ((this.m_aEventSinkHelpers != null)) {
                     eventCount = this.m_aEventSinkHelpers.Count;
-                    cookie = 0;
+                    index = 0;
                     for (
-                    ; (cookie < eventCount); 
-                    cookie = (cookie + 1)) {
-                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    ; (index < eventCount); 
+                    index = (index + 1)) {
+                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // The search stops at the first helper holding an equal DblClick delegate.
                         // Later duplicates stay advised until further removes.
                         if (((sinkHelper.m_DblClickDelegate != null) 
                                     && sinkHelper.m_DblClickDelegate.Equals(value))) {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount > 1)) {
                                 break;
@@ -452,36 +450,36 @@ namespace CWUIControlsLib {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
-                int hr;
+                int cookie;
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
                 sinkHelper = new global::CWUIControlsLib._DCWKnobEvents_SinkHelper();
-                hr = 0;
+                cookie = 0;
                 // Advise is called while the instance lock is held, so concurrent KeyDown
                 // subscriptions are advised one after another.
-                this.m_ConnectionPoint.Advise(sinkHelper, out hr);
-                sinkHelper.m_dwCookie = hr;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_KeyDownDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                int cookie;
+                int index;
                 int eventCount;
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
                 if ((this.m_aEventSinkHelpers != null)) {
                     eventCount = this.m_aEventSinkHelpers.Count;
-                    cookie = 0;
+                    index = 0;
                     for (
-                    ; (cookie < eventCount); 
-                    cookie = (cookie + 1)) {
-                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    ; (index < eventCount); 
+                    index = (index + 1)) {
+                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // KeyDown handlers take ref arguments, but matching compares only the
                         // delegate itself, not anything about its parameters.
                         if (((sinkHelper.m_KeyDownDelegate != null) 
                                     && sinkHelper.m_KeyDownDelegate.Equals(value))) {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // Other sinks, of any event, still rely on the connection point, so
                             // only this sink is detached.
@@ -507,36 +505,36 @@ namespace CWUIControlsLib {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
-                int hr;
+                int cookie;
                 // Both the connection point and the list are null before the first add, so Init
                 // must run before the list is used below.
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
                 sinkHelper = new global::CWUIControlsLib._DCWKnobEvents_SinkHelper();
-                hr = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out hr);
-                sinkHelper.m_dwCookie = hr;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_ReadyStateChangeDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                int cookie;
+                int index;
                 int eventCount;
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
                 if ((this.m_aEventSinkHelpers != null)) {
                     eventCount = this.m_aEventSinkHelpers.Count;
-                    cookie = 0;
+                    index = 0;
                     for (
-                    ; (cookie < eventCount); 
-                    cookie = (cookie + 1)) {
-                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    ; (index < eventCount); 
+                    index = (index + 1)) {
+                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // A ReadyStateChange handler is matched only against sinks created by this
                         // event's add accessor, because other sinks leave this field null.
                         if (((sinkHelper.m_ReadyStateChangeDelegate != null) 
                                     && sinkHelper.m_ReadyStateChangeDelegate.Equals(value))) {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount > 1)) {
                                 break;
@@ -562,36 +560,36 @@ namespace CWUIControlsLib {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
-                int hr;
+                int cookie;
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
                 sinkHelper = new global::CWUIControlsLib._DCWKnobEvents_SinkHelper();
-                hr = 0;
+                cookie = 0;
                 // The out value from Advise is the only record of this registration, which is why
                 // it is saved on the helper at once.
-                this.m_ConnectionPoint.Advise(sinkHelper, out hr);
-                sinkHelper.m_dwCookie = hr;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_KeyPressDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                int cookie;
+                int index;
                 int eventCount;
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
                 if ((this.m_aEventSinkHelpers != null)) {
                     eventCount = this.m_aEventSinkHelpers.Count;
-                    cookie = 0;
+                    index = 0;
                     for (
-                    ; (cookie < eventCount); 
-                    cookie = (cookie + 1)) {
-                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    ; (index < eventCount); 
+                    index = (index + 1)) {
+                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // Removing the same KeyPress delegate twice needs two listed sinks. With
                         // only one, the second remove finds nothing and returns quietly.
                         if (((sinkHelper.m_KeyPressDelegate != null) 
                                     && sinkHelper.m_KeyPressDelegate.Equals(value))) {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount > 1)) {
                                 break;
@@ -617,36 +615,36 @@ namespace CWUIControlsLib {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
-                int hr;
+                int cookie;
                 // Checking the connection point, not the list, decides whether to reconnect. Both
                 // are set together by Init, so either check gives the same answer.
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
                 sinkHelper = new global::CWUIControlsLib._DCWKnobEvents_SinkHelper();
-                hr = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out hr);
-                sinkHelper.m_dwCookie = hr;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_KeyUpDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                int cookie;
+                int index;
                 int eventCount;
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
                 if ((this.m_aEventSinkHelpers != null)) {
                     eventCount = this.m_aEventSinkHelpers.Count;
-                    cookie = 0;
+                    index = 0;
                     for (
-                    ; (cookie < eventCount); 
-                    cookie = (cookie + 1)) {
-                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    ; (index < eventCount); 
+                    index = (index + 1)) {
+                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // Example: after KeyUp handlers h1 and h2 are added, removing h2 skips
                         // index 0 because h1 is not equal, then removes and unadvises index 1.
                         if (((sinkHelper.m_KeyUpDelegate != null) 
                                     && sinkHelper.m_KeyUpDelegate.Equals(value))) {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount > 1)) {
                                 break;
@@ -672,36 +670,36 @@ namespace CWUIControlsLib {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
-                int hr;
+                int cookie;
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
                 sinkHelper = new global::CWUIControlsLib._DCWKnobEvents_SinkHelper();
-                hr = 0;
+                cookie = 0;
                 // Every MouseDown handler gets its own sink and cookie, so the control calls
                 // MouseDown once for each subscribed handler.
-                this.m_ConnectionPoint.Advise(sinkHelper, out hr);
-                sinkHelper.m_dwCookie = hr;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_MouseDownDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                int cookie;
+                int index;
                 int eventCount;
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
                 if ((this.m_aEventSinkHelpers != null)) {
                     eventCount = this.m_aEventSinkHelpers.Count;
-                    cookie = 0;
+                    index = 0;
                     for (
-                    ; (cookie < eventCount); 
-                    cookie = (cookie + 1)) {
-                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    ; (index < eventCount); 
+                    index = (index + 1)) {
+                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // Only a non-null MouseDown field is compared, so sinks for key or click
                         // events never match a mouse handler.
                         if (((sinkHelper.m_MouseDownDelegate != null) 
                                     && sinkHelper.m_MouseDownDelegate.Equals(value))) {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount > 1)) {
                                 break;
@@ -725,34 +723,34 @@ namespace CWUIControlsLib {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
-                int hr;
+                int cookie;
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
                 sinkHelper = new global::CWUIControlsLib._DCWKnobEvents_SinkHelper();
-                hr = 0;
+                cookie = 0;
                 // MouseMove is handled like every other event: n handlers mean n sinks, so each
                 // move produces n separate calls from the control.
-                this.m_ConnectionPoint.Advise(sinkHelper, out hr);
-                sinkHelper.m_dwCookie = hr;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_MouseMoveDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                int cookie;
+                int index;
                 int eventCount;
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
                 if ((this.m_aEventSinkHelpers != null)) {
                     eventCount = this.m_aEventSinkHelpers.Count;
-                    cookie = 0;
+                    index = 0;
                     for (
-                    ; (cookie < eventCount); 
-                    cookie = (cookie + 1)) {
-                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    ; (index < eventCount); 
+                    index = (index + 1)) {
+                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_MouseMoveDelegate != null) 
                                     && sinkHelper.m_MouseMoveDelegate.Equals(value))) {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // The loop runs for at most eventCount steps, and it ends either on
                             // the first match or when every sink has been checked.
@@ -778,37 +776,37 @@ namespace CWUIControlsLib {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
-                int hr;
+                int cookie;
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
                 sinkHelper = new global::CWUIControlsLib._DCWKnobEvents_SinkHelper();
-                hr = 0;
+                cookie = 0;
                 // If the connection point was released by an earlier remove, Init has just rebuilt
                 // it, so Advise always runs on a live connection point.
-                this.m_ConnectionPoint.Advise(sinkHelper, out hr);
-                sinkHelper.m_dwCookie = hr;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_MouseUpDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                int cookie;
+                int index;
                 int eventCount;
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
                 if ((this.m_aEventSinkHelpers != null)) {
                     eventCount = this.m_aEventSinkHelpers.Count;
-                    cookie = 0;
+                    index = 0;
                     for (
-                    ; (cookie < eventCount); 
-                    cookie = (cookie + 1)) {
-                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    ; (index < eventCount); 
+                    index = (index + 1)) {
+                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // Unsubscribing is matched purely by delegate equality. Removing a lambda
                         // written again inline creates a new delegate that compares unequal and
                         // removes nothing.
                         if (((sinkHelper.m_MouseUpDelegate != null) 
                                     && sinkHelper.m_MouseUpDelegate.Equals(value))) {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount > 1)) {
                                 break;
@@ -832,34 +830,34 @@ namespace CWUIControlsLib {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
-                int hr;
+                int cookie;
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
                 sinkHelper = new global::CWUIControlsLib._DCWKnobEvents_SinkHelper();
-                hr = 0;
+                cookie = 0;
                 // PointerValueCommitted and PointerValueChanged use separate sinks, so a handler
                 // subscribed to both is advised twice and receives each event once.
-                this.m_ConnectionPoint.Advise(sinkHelper, out hr);
-                sinkHelper.m_dwCookie = hr;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_PointerValueCommittedDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                int cookie;
+                int index;
                 int eventCount;
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
                 if ((this.m_aEventSinkHelpers != null)) {
                     eventCount = this.m_aEventSinkHelpers.Count;
-                    cookie = 0;
+                    index = 0;
                     for (
-                    ; (cookie < eventCount); 
-                    cookie = (cookie + 1)) {
-                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    ; (index < eventCount); 
+                    index = (index + 1)) {
+                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_PointerValueCommittedDelegate != null) 
                                     && sinkHelper.m_PointerValueCommittedDelegate.Equals(value))) {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // With eventCount 1, the sink just removed was the last, so the else
                             // branch tears the connection down.
@@ -885,37 +883,37 @@ namespace CWUIControlsLib {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
-                int hr;
+                int cookie;
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
                 sinkHelper = new global::CWUIControlsLib._DCWKnobEvents_SinkHelper();
-                hr = 0;
+                cookie = 0;
                 // A binding data handler is attached to the shared connection point like every
                 // other. Its ref flag travels through the sink, not through this provider.
-                this.m_ConnectionPoint.Advise(sinkHelper, out hr);
-                sinkHelper.m_dwCookie = hr;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_CWBindingDataUpdatedDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                int cookie;
+                int index;
                 int eventCount;
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
                 if ((this.m_aEventSinkHelpers != null)) {
                     eventCount = this.m_aEventSinkHelpers.Count;
-                    cookie = 0;
+                    index = 0;
                     for (
-                    ; (cookie < eventCount); 
-                    cookie = (cookie + 1)) {
-                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    ; (index < eventCount); 
+                    index = (index + 1)) {
+                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // Equality is checked only on the binding data field, so a delegate
                         // subscribed to another event with the same target and method is not
                         // affected.
                         if (((sinkHelper.m_CWBindingDataUpdatedDelegate != null) 
                                     && sinkHelper.m_CWBindingDataUpdatedDelegate.Equals(value))) {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount > 1)) {
                                 break;
@@ -941,36 +939,36 @@ namespace CWUIControlsLib {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
-                int hr;
+                int cookie;
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
                 sinkHelper = new global::CWUIControlsLib._DCWKnobEvents_SinkHelper();
-                hr = 0;
-                // Here too Advise sets hr, which becomes the helper's cookie for the matching
+                cookie = 0;
+                // Here too Advise sets cookie, which the helper keeps for the matching
                 // remove.
-                this.m_ConnectionPoint.Advise(sinkHelper, out hr);
-                sinkHelper.m_dwCookie = hr;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_CWBindingStatusUpdatedDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                int cookie;
+                int index;
                 int eventCount;
                 global::CWUIControlsLib._DCWKnobEvents_SinkHelper sinkHelper;
                 if ((this.m_aEventSinkHelpers != null)) {
                     eventCount = this.m_aEventSinkHelpers.Count;
-                    cookie = 0;
+                    index = 0;
                     for (
-                    ; (cookie < eventCount); 
-                    cookie = (cookie + 1)) {
-                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[cookie]));
+                    ; (index < eventCount); 
+                    index = (index + 1)) {
+                        sinkHelper = ((global::CWUIControlsLib._DCWKnobEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // The status handler is matched on this field alone. Sinks of the other
                         // twelve events are skipped by the null test.
                         if (((sinkHelper.m_CWBindingStatusUpdatedDelegate != null) 
                                     && sinkHelper.m_CWBindingStatusUpdatedDelegate.Equals(value))) {
-                            this.m_aEventSinkHelpers.RemoveAt(cookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((eventCount > 1)) {
                                 break;

@@ -22,22 +22,22 @@ namespace CWUIControlsLib
 		public _DCWNumEditEvents_CWBindingStatusUpdatedEventHandler m_CWBindingStatusUpdatedDelegate;
 
 		public int m_dwCookie;
-		public void ValueChanged(ref object a, ref object b, bool c)
+		public void ValueChanged(ref object value, ref object previousValue, bool outOfRange)
 		{
 			if (m_ValueChangedDelegate != null )
-				m_ValueChangedDelegate(ref a, ref b, c);
+				m_ValueChangedDelegate(ref value, ref previousValue, outOfRange);
 		}
 
-		public void IncDecButtonClicked(bool a)
+		public void IncDecButtonClicked(bool incButton)
 		{
 			if (m_IncDecButtonClickedDelegate != null )
-				m_IncDecButtonClickedDelegate(a);
+				m_IncDecButtonClickedDelegate(incButton);
 		}
 
-		public void ValueChanging(ref object a, ref object b, ref object c, bool d)
+		public void ValueChanging(ref object newValue, ref object attemptedValue, ref object previousValue, bool outOfRange)
 		{
 			if (m_ValueChangingDelegate != null )
-				m_ValueChangingDelegate(ref a, ref b, ref c, d);
+				m_ValueChangingDelegate(ref newValue, ref attemptedValue, ref previousValue, outOfRange);
 		}
 
 		public void Click()
@@ -52,58 +52,58 @@ namespace CWUIControlsLib
 				m_DblClickDelegate();
 		}
 
-		public void KeyDown(ref short a, short b)
+		public void KeyDown(ref short keyCode, short shift)
 		{
 			if (m_KeyDownDelegate != null )
-				m_KeyDownDelegate(ref a, b);
+				m_KeyDownDelegate(ref keyCode, shift);
 		}
 
-		public void KeyPress(ref short a)
+		public void KeyPress(ref short keyAscii)
 		{
 			if (m_KeyPressDelegate != null )
-				m_KeyPressDelegate(ref a);
+				m_KeyPressDelegate(ref keyAscii);
 		}
 
-		public void MouseDown(short a, short b, int c, int d)
+		public void MouseDown(short button, short shift, int x, int y)
 		{
 			if (m_MouseDownDelegate != null )
-				m_MouseDownDelegate(a, b, c, d);
+				m_MouseDownDelegate(button, shift, x, y);
 		}
 
-		public void MouseMove(short a, short b, int c, int d)
+		public void MouseMove(short button, short shift, int x, int y)
 		{
 			if (m_MouseMoveDelegate != null )
-				m_MouseMoveDelegate(a, b, c, d);
+				m_MouseMoveDelegate(button, shift, x, y);
 		}
 
-		public void MouseUp(short a, short b, int c, int d)
+		public void MouseUp(short button, short shift, int x, int y)
 		{
 			if (m_MouseUpDelegate != null )
-				m_MouseUpDelegate(a, b, c, d);
+				m_MouseUpDelegate(button, shift, x, y);
 		}
 
-		public void KeyUp(ref short a, short b)
+		public void KeyUp(ref short keyCode, short shift)
 		{
 			if (m_KeyUpDelegate != null )
-				m_KeyUpDelegate(ref a, b);
+				m_KeyUpDelegate(ref keyCode, shift);
 		}
 
-		public void Error(short a, ref string b, int c, string d, string e, int f, ref bool g)
+		public void Error(short number, ref string description, int scode, string source, string helpFile, int helpContext, ref bool cancelDisplay)
 		{
 			if (m_ErrorDelegate != null )
-				m_ErrorDelegate(a, ref b, c, d, e, f, ref g);
+				m_ErrorDelegate(number, ref description, scode, source, helpFile, helpContext, ref cancelDisplay);
 		}
 
-		public void CWBindingDataUpdated(short a, CWUIControlsLib.CWData b, ref bool c)
+		public void CWBindingDataUpdated(short index, CWUIControlsLib.CWData data, ref bool ignore)
 		{
 			if (m_CWBindingDataUpdatedDelegate != null )
-				m_CWBindingDataUpdatedDelegate(a, b, ref c);
+				m_CWBindingDataUpdatedDelegate(index, data, ref ignore);
 		}
 
-		public void CWBindingStatusUpdated(short a, int b, int c, string d)
+		public void CWBindingStatusUpdated(short index, int status, int error, string message)
 		{
 			if (m_CWBindingStatusUpdatedDelegate != null )
-				m_CWBindingStatusUpdatedDelegate(a, b, c, d);
+				m_CWBindingStatusUpdatedDelegate(index, status, error, message);
 		}
 
 		internal _DCWNumEditEvents_SinkHelper()

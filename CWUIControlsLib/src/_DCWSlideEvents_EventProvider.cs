@@ -208,15 +208,15 @@ namespace CWUIControlsLib
         }
 
         /// <summary>
-        /// data is handed over as the same reference the caller passed. result is passed by
+        /// data is handed over as the same reference the caller passed. ignore is passed by
         /// reference: it keeps the caller's incoming value when this sink has no delegate, and
         /// otherwise ends as the handler leaves it.
         /// </summary>
-        public void CWBindingDataUpdated(short index, CWData data, ref bool result)
+        public void CWBindingDataUpdated(short index, CWData data, ref bool ignore)
         {
             if (m_CWBindingDataUpdatedDelegate != null)
             {
-                m_CWBindingDataUpdatedDelegate(index, data, ref result);
+                m_CWBindingDataUpdatedDelegate(index, data, ref ignore);
                 return;
             }
         }
@@ -224,11 +224,11 @@ namespace CWUIControlsLib
         /// <summary>
         /// All four arguments are passed by value, and message is forwarded without any null check.
         /// </summary>
-        public void CWBindingStatusUpdated(short index, int status, int code, string message)
+        public void CWBindingStatusUpdated(short index, int status, int error, string message)
         {
             if (m_CWBindingStatusUpdatedDelegate != null)
             {
-                m_CWBindingStatusUpdatedDelegate(index, status, code, message);
+                m_CWBindingStatusUpdatedDelegate(index, status, error, message);
                 return;
             }
         }
