@@ -954,8 +954,7 @@ namespace AxCWUIControlsLib
             {
                 throw new AxHost.InvalidActiveXStateException("OnImages", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            CWUIControlsLib.CWImage ret = ocx.OnImages(item);
-            return ret;
+            return ocx.OnImages(item);
         }
 
         public virtual CWUIControlsLib.CWImage OffImages(object item)
@@ -964,8 +963,7 @@ namespace AxCWUIControlsLib
             {
                 throw new AxHost.InvalidActiveXStateException("OffImages", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            CWUIControlsLib.CWImage ret = ocx.OffImages(item);
-            return ret;
+            return ocx.OffImages(item);
         }
 
         public virtual System.Drawing.Image ControlImage()
@@ -974,8 +972,7 @@ namespace AxCWUIControlsLib
             {
                 throw new AxHost.InvalidActiveXStateException("ControlImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            stdole.IPictureDisp ret = ocx.ControlImage();
-            return AxHost.GetPictureFromIPicture(ret);
+            return AxHost.GetPictureFromIPicture(ocx.ControlImage());
         }
 
         public virtual void Refresh()
@@ -993,8 +990,7 @@ namespace AxCWUIControlsLib
             {
                 throw new AxHost.InvalidActiveXStateException("ControlImageEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            stdole.IPictureDisp ret = ocx.ControlImageEx(dpiX, dpiY);
-            return AxHost.GetPictureFromIPicture(ret);
+            return AxHost.GetPictureFromIPicture(ocx.ControlImageEx(dpiX, dpiY));
         }
 
         /// <summary>Called when attaching and the ActiveX control is created to allow the user controller to hook additional events.</summary>

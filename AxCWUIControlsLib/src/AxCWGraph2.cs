@@ -147,7 +147,7 @@ namespace AxCWUIControlsLib
             {
                 if ((ocx != null) && PropsValid())
                 {
-                    return (System.Drawing.Font) GetFontFromIFont(ocx.Font);
+                    return GetFontFromIFont(ocx.Font);
                 }
                 return base.Font;
             }

@@ -562,9 +562,7 @@ namespace AxCWUIControlsLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Images", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			CWUIControlsLib.CWImage source;
-			source = ocx.Images(item);
-			return source;
+			return ocx.Images(item);
 		}
 		
 		public virtual System.Drawing.Image ControlImage()
@@ -573,9 +571,7 @@ namespace AxCWUIControlsLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ControlImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			stdole.IPictureDisp source;
-			source = ocx.ControlImage();
-			return System.Windows.Forms.AxHost.GetPictureFromIPicture((System.Object) source);
+			return System.Windows.Forms.AxHost.GetPictureFromIPicture(ocx.ControlImage());
 		}
 		
 		public virtual void Refresh()
@@ -602,9 +598,7 @@ namespace AxCWUIControlsLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ControlImageEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			stdole.IPictureDisp source;
-			source = ocx.ControlImageEx(dpiX, dpiY);
-			return System.Windows.Forms.AxHost.GetPictureFromIPicture((System.Object) source);
+			return System.Windows.Forms.AxHost.GetPictureFromIPicture(ocx.ControlImageEx(dpiX, dpiY));
 		}
 		
 		protected override void CreateSink()

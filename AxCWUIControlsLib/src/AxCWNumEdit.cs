@@ -273,7 +273,7 @@ namespace AxCWUIControlsLib
 				if ( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("BackColorText", AxHost.ActiveXInvokeKind.PropertySet);
 
-				ocx.BackColorText = (uint)System.Windows.Forms.AxHost.GetOleColorFromColor(value);
+				ocx.BackColorText = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -294,7 +294,7 @@ namespace AxCWUIControlsLib
 				if ( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("ForeColorText", AxHost.ActiveXInvokeKind.PropertySet);
 
-				ocx.ForeColorText = (uint)System.Windows.Forms.AxHost.GetOleColorFromColor(value);
+				ocx.ForeColorText = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -536,7 +536,7 @@ namespace AxCWUIControlsLib
 				if ( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("ButtonColor", AxHost.ActiveXInvokeKind.PropertySet);
 
-				ocx.ButtonColor = (uint)System.Windows.Forms.AxHost.GetOleColorFromColor(value);
+				ocx.ButtonColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -558,7 +558,7 @@ namespace AxCWUIControlsLib
 				base.BackColor = value;
 
 				if ( ocx != null )
-					ocx.BackColor = (uint)System.Windows.Forms.AxHost.GetOleColorFromColor(value);
+					ocx.BackColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -636,8 +636,7 @@ namespace AxCWUIControlsLib
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("ControlImage", AxHost.ActiveXInvokeKind.MethodInvoke);
-			stdole.IPictureDisp ret =  (stdole.IPictureDisp)ocx.ControlImage();
-			return System.Windows.Forms.AxHost.GetPictureFromIPicture(ret);
+			return System.Windows.Forms.AxHost.GetPictureFromIPicture(ocx.ControlImage());
 		}
 
 		public virtual void AboutBox()
@@ -651,8 +650,7 @@ namespace AxCWUIControlsLib
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("ControlImageEx", AxHost.ActiveXInvokeKind.MethodInvoke);
-			stdole.IPictureDisp ret =  (stdole.IPictureDisp)ocx.ControlImageEx(dpiX, dpiY);
-			return System.Windows.Forms.AxHost.GetPictureFromIPicture(ret);
+			return System.Windows.Forms.AxHost.GetPictureFromIPicture(ocx.ControlImageEx(dpiX, dpiY));
 		}
 		#endregion
 

@@ -140,7 +140,7 @@ namespace AxCWUIControlsLib
 				{
 					throw new AxHost.InvalidActiveXStateException("CaptionColor", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.CaptionColor = (uint)AxHost.GetOleColorFromColor(value);
+				ocx.CaptionColor = AxHost.GetOleColorFromColor(value);
 			}
 		}
 
@@ -231,7 +231,7 @@ namespace AxCWUIControlsLib
 				base.BackColor = value;
 				if (ocx != null)
 				{
-					ocx.BackColor = (uint)AxHost.GetOleColorFromColor(value);
+					ocx.BackColor = AxHost.GetOleColorFromColor(value);
 				}
 			}
 		}
@@ -299,7 +299,7 @@ namespace AxCWUIControlsLib
 				base.ForeColor = value;
 				if (ocx != null)
 				{
-					ocx.ForeColor = (uint)AxHost.GetOleColorFromColor(value);
+					ocx.ForeColor = AxHost.GetOleColorFromColor(value);
 				}
 			}
 		}
@@ -478,7 +478,7 @@ namespace AxCWUIControlsLib
 				{
 					throw new AxHost.InvalidActiveXStateException("InteriorColor", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.InteriorColor = (uint)AxHost.GetOleColorFromColor(value);
+				ocx.InteriorColor = AxHost.GetOleColorFromColor(value);
 			}
 		}
 
@@ -930,8 +930,7 @@ namespace AxCWUIControlsLib
 			{
 				throw new AxHost.InvalidActiveXStateException("Images", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			CWUIControlsLib.CWImage result = ocx.Images(item);
-			return result;
+			return ocx.Images(item);
 		}
 
 		public virtual Image ControlImage()
@@ -940,8 +939,7 @@ namespace AxCWUIControlsLib
 			{
 				throw new AxHost.InvalidActiveXStateException("ControlImage", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			stdole.IPictureDisp pictureDisp = ocx.ControlImage();
-			return AxHost.GetPictureFromIPicture(pictureDisp);
+			return AxHost.GetPictureFromIPicture(ocx.ControlImage());
 		}
 
 		public virtual void Refresh()
@@ -968,8 +966,7 @@ namespace AxCWUIControlsLib
 			{
 				throw new AxHost.InvalidActiveXStateException("ControlImageEx", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			stdole.IPictureDisp pictureDisp = ocx.ControlImageEx(dpiX, dpiY);
-			return AxHost.GetPictureFromIPicture(pictureDisp);
+			return AxHost.GetPictureFromIPicture(ocx.ControlImageEx(dpiX, dpiY));
 		}
 
 		protected override void CreateSink()

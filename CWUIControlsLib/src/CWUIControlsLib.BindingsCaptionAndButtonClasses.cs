@@ -5,9 +5,9 @@ using stdole;
 namespace CWUIControlsLib
 {
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)(
-        (System.Runtime.InteropServices.TypeLibTypeFlags.FHidden |
-            System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)))]
+    [System.Runtime.InteropServices.TypeLibType(
+        System.Runtime.InteropServices.TypeLibTypeFlags.FHidden |
+            System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("BC6C02BD-8F0C-4724-8756-FD01D57D80A3")]
     [System.Runtime.InteropServices.InterfaceType(
         System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
@@ -159,7 +159,7 @@ namespace CWUIControlsLib
     }
     
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("6F7EA122-D1A1-11D2-A4EE-00A024D63828")]
     [System.Reflection.DefaultMember("Item")]
     [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
@@ -202,9 +202,9 @@ namespace CWUIControlsLib
     }
     
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)(
-        (System.Runtime.InteropServices.TypeLibTypeFlags.FHidden |
-            System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)))]
+    [System.Runtime.InteropServices.TypeLibType(
+        System.Runtime.InteropServices.TypeLibTypeFlags.FHidden |
+            System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("18915301-AA28-4B76-962C-ABE5971F7259")]
     [System.Reflection.DefaultMember("Item")]
     [System.Runtime.InteropServices.InterfaceType(
@@ -242,7 +242,7 @@ namespace CWUIControlsLib
     [System.Runtime.InteropServices.Guid("A483B4F5-16E8-4859-A9C5-ABD34E38200D")]
     [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Reflection.DefaultMember("_Text")]
-    [System.Runtime.InteropServices.TypeLibType((short)(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface CWCaption
     {
         [System.Runtime.InteropServices.DispId(0)]
@@ -351,7 +351,7 @@ namespace CWUIControlsLib
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("CWUIControlsLib._DCWButtonEvents\0\0")]
     [System.Reflection.DefaultMember("_Value")]
-    [System.Runtime.InteropServices.TypeLibType((short)(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FControl))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     public class CWButtonClass : CWUIControlsLib._DCWButton, CWUIControlsLib.CWButton, CWUIControlsLib._DCWButtonEvents_Event
     {
         [System.Runtime.InteropServices.DispId(15)]
@@ -475,7 +475,7 @@ namespace CWUIControlsLib
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("CWUIControlsLib._DCWButtonEvents\0\0")]
     [System.Reflection.DefaultMember("_Value")]
-    [System.Runtime.InteropServices.TypeLibType((short)(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FControl))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     public class CWButton2Class : CWUIControlsLib._DCWButton, CWUIControlsLib.CWButton2, CWUIControlsLib._DCWButtonEvents_Event
     {
         [System.Runtime.InteropServices.DispId(15)]

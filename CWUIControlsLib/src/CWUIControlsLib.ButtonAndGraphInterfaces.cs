@@ -6,9 +6,9 @@ using stdole;
 namespace CWUIControlsLib
 {
     [ComImport()]
-    [TypeLibType((short)0x110)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
     [Guid("57FC8B21-CA0A-40BB-A616-0707990735E2")]
-    [InterfaceType((short)1)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface _DCWButton_CI
     {
         [DispId(0x14)]
@@ -33,10 +33,10 @@ namespace CWUIControlsLib
         IFontDisp Font {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            [TypeLibFunc((short)4)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short)4)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable)]
             [param: MarshalAs(UnmanagedType.Interface)]
             [param: In]
             set;
@@ -77,10 +77,10 @@ namespace CWUIControlsLib
         [DispId(2)]
         bool Value {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short)4)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short)4)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable)]
             [param: In]
             set;
         }
@@ -274,9 +274,9 @@ namespace CWUIControlsLib
     }
 
     [ComImport()]
-    [TypeLibType((short)0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("B68DBFAC-16A0-11CE-80BF-0020AF31CEF9")]
-    [InterfaceType((short)2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DCWGraph
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

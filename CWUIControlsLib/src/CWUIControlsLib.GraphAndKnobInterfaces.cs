@@ -6,7 +6,7 @@ namespace CWUIControlsLib
     using System.Runtime.InteropServices;
     using stdole;
 
-    [ComImport, TypeLibType((short) 0x110), Guid("423E10C9-B6C5-45E0-8B5E-9DED0A6B2FDA"), InterfaceType((short) 1)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation), Guid("423E10C9-B6C5-45E0-8B5E-9DED0A6B2FDA"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface _DCWGraph_CI
     {
         [DispId(-514)]
@@ -22,7 +22,7 @@ namespace CWUIControlsLib
         CWGraphTrackModes TrackMode { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
 
         [DispId(-512)]
-        IFontDisp Font { [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        IFontDisp Font { [TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(4)]
         CWPlot_CI PlotTemplate { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
@@ -139,7 +139,7 @@ namespace CWUIControlsLib
         void GetPlotAreaBounds(out int Left, out int top, out int Width, out int Height);
     }
 
-    [ComImport, DefaultMember("_Value"), InterfaceType((short) 2), Guid("D940E4D3-6079-11CE-88CB-0020AF6845F6"), TypeLibType((short) 0x1010)]
+    [ComImport, DefaultMember("_Value"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("D940E4D3-6079-11CE-88CB-0020AF6845F6"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _DCWKnob
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-552)]
@@ -235,7 +235,7 @@ namespace CWUIControlsLib
         CWBindings CWBindings { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(277)] get; }
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("D940E4D4-6079-11CE-88CB-0020AF6845F6"), TypeLibType((short) 0x1000)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("D940E4D4-6079-11CE-88CB-0020AF6845F6"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _DCWKnobEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
