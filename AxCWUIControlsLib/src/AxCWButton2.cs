@@ -59,7 +59,7 @@ namespace AxCWUIControlsLib
         /// <summary>Gets or sets the current font.</summary>
         /// <returns>The <see cref="System.Drawing.Font"></see> value for the font.</returns>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [System.Runtime.InteropServices.ComAliasName("CWUIControlsLib.IFontDisp")]
+        [System.Runtime.InteropServices.ComAliasName("stdole.IFontDisp")]
         [DispId(-512)]
         [Browsable(true)]
         public override Font Font

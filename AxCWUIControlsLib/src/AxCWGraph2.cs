@@ -140,7 +140,7 @@ namespace AxCWUIControlsLib
         }
 
         [Browsable(true), DispId(-512), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [ComAliasName("CWUIControlsLib.IFontDisp")]
+        [ComAliasName("stdole.IFontDisp")]
         public override System.Drawing.Font Font
         {
             get

@@ -86,7 +86,7 @@ namespace AxCWUIControlsLib
 			}
 		}
 		
-		[System.ComponentModel.Browsable(true), System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden), DispId(- 512), System.Runtime.InteropServices.ComAliasName("CWUIControlsLib.IFontDisp")]
+		[System.ComponentModel.Browsable(true), System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden), DispId(- 512), System.Runtime.InteropServices.ComAliasName("stdole.IFontDisp")]
 		public override System.Drawing.Font Font
 		{
 			get

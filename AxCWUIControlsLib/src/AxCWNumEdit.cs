@@ -33,7 +33,7 @@ namespace AxCWUIControlsLib
 		[DispId(-512)]
 		[Browsable(true)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		[ComAliasName("CWUIControlsLib.IFontDisp")]
+		[ComAliasName("stdole.IFontDisp")]
 		public override System.Drawing.Font Font
 		{
 			get 

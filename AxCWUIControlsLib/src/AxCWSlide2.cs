@@ -97,7 +97,7 @@ namespace AxCWUIControlsLib
 			}
 		}
 
-		[ComAliasName("CWUIControlsLib.IFontDisp")]
+		[ComAliasName("stdole.IFontDisp")]
 		[DispId(-512)]
 		[Browsable(true)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
