@@ -18,18 +18,18 @@ namespace AxCWUIControlsLib
         private CWUIControlsLib._DCWButton ocx;
         private AxCWButton2EventMulticaster eventMulticaster;
         private AxHost.ConnectionPointCookie cookie;
-        private _DCWButtonEvents_ValueChangedEventHandler ch;
-        private System.EventHandler ci;
-        private System.EventHandler cj;
-        private _DCWButtonEvents_KeyDownEventHandler ck;
-        private _DCWButtonEvents_KeyUpEventHandler cl;
-        private _DCWButtonEvents_KeyPressEventHandler cm;
-        private _DCWButtonEvents_MouseMoveEventHandler cn;
-        private _DCWButtonEvents_MouseUpEventHandler co;
-        private _DCWButtonEvents_MouseDownEventHandler cp;
-        private System.EventHandler cq;
-        private _DCWButtonEvents_CWBindingDataUpdatedEventHandler cr;
-        private _DCWButtonEvents_CWBindingStatusUpdatedEventHandler cs;
+        private _DCWButtonEvents_ValueChangedEventHandler valueChanged;
+        private System.EventHandler clickEvent;
+        private System.EventHandler dblClick;
+        private _DCWButtonEvents_KeyDownEventHandler keyDownEvent;
+        private _DCWButtonEvents_KeyUpEventHandler keyUpEvent;
+        private _DCWButtonEvents_KeyPressEventHandler keyPressEvent;
+        private _DCWButtonEvents_MouseMoveEventHandler mouseMoveEvent;
+        private _DCWButtonEvents_MouseUpEventHandler mouseUpEvent;
+        private _DCWButtonEvents_MouseDownEventHandler mouseDownEvent;
+        private System.EventHandler readyStateChange;
+        private _DCWButtonEvents_CWBindingDataUpdatedEventHandler cwBindingDataUpdated;
+        private _DCWButtonEvents_CWBindingStatusUpdatedEventHandler cwBindingStatusUpdated;
 
         public AxCWButton2() :
                 base("1c9c118a-4eeb-4d3c-bf78-91851a04c0a7")
@@ -561,7 +561,7 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWButtonEvents_ValueChangedEventHandler e = ch;
+                _DCWButtonEvents_ValueChangedEventHandler e = valueChanged;
                 _DCWButtonEvents_ValueChangedEventHandler x;
                 do
                 {
@@ -569,12 +569,12 @@ namespace AxCWUIControlsLib
                     _DCWButtonEvents_ValueChangedEventHandler y =
                         ((_DCWButtonEvents_ValueChangedEventHandler)
                         (System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref ch, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref valueChanged, y, x);
                 } while ((e != x));
             }
             remove
             {
-                _DCWButtonEvents_ValueChangedEventHandler e = ch;
+                _DCWButtonEvents_ValueChangedEventHandler e = valueChanged;
                 _DCWButtonEvents_ValueChangedEventHandler x;
                 do
                 {
@@ -582,7 +582,7 @@ namespace AxCWUIControlsLib
                     _DCWButtonEvents_ValueChangedEventHandler y =
                         ((_DCWButtonEvents_ValueChangedEventHandler)
                         (System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref ch, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref valueChanged, y, x);
                 } while ((e != x));
             }
         }
@@ -591,26 +591,26 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                EventHandler e = ci;
+                EventHandler e = clickEvent;
                 EventHandler x;
                 do
                 {
                     x = e;
                     EventHandler y =
                         ((EventHandler)(System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref ci, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref clickEvent, y, x);
                 } while ((e != x));
             }
             remove
             {
-                EventHandler e = ci;
+                EventHandler e = clickEvent;
                 EventHandler x;
                 do
                 {
                     x = e;
                     EventHandler y =
                         ((EventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref ci, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref clickEvent, y, x);
                 } while ((e != x));
             }
         }
@@ -619,26 +619,26 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                EventHandler e = cj;
+                EventHandler e = dblClick;
                 EventHandler x;
                 do
                 {
                     x = e;
                     EventHandler y =
                         ((EventHandler)(System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cj, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref dblClick, y, x);
                 } while ((e != x));
             }
             remove
             {
-                EventHandler e = cj;
+                EventHandler e = dblClick;
                 EventHandler x;
                 do
                 {
                     x = e;
                     EventHandler y =
                         ((EventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cj, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref dblClick, y, x);
                 } while ((e != x));
             }
         }
@@ -647,7 +647,7 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWButtonEvents_KeyDownEventHandler e = ck;
+                _DCWButtonEvents_KeyDownEventHandler e = keyDownEvent;
                 _DCWButtonEvents_KeyDownEventHandler x;
                 do
                 {
@@ -655,12 +655,12 @@ namespace AxCWUIControlsLib
                     _DCWButtonEvents_KeyDownEventHandler y =
                         ((_DCWButtonEvents_KeyDownEventHandler)
                         (System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref ck, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref keyDownEvent, y, x);
                 } while ((e != x));
             }
             remove
             {
-                _DCWButtonEvents_KeyDownEventHandler e = ck;
+                _DCWButtonEvents_KeyDownEventHandler e = keyDownEvent;
                 _DCWButtonEvents_KeyDownEventHandler x;
                 do
                 {
@@ -668,7 +668,7 @@ namespace AxCWUIControlsLib
                     _DCWButtonEvents_KeyDownEventHandler y =
                         ((_DCWButtonEvents_KeyDownEventHandler)
                         (System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref ck, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref keyDownEvent, y, x);
                 } while ((e != x));
             }
         }
@@ -677,7 +677,7 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWButtonEvents_KeyUpEventHandler e = cl;
+                _DCWButtonEvents_KeyUpEventHandler e = keyUpEvent;
                 _DCWButtonEvents_KeyUpEventHandler x;
                 do
                 {
@@ -685,12 +685,12 @@ namespace AxCWUIControlsLib
                     _DCWButtonEvents_KeyUpEventHandler y =
                         ((_DCWButtonEvents_KeyUpEventHandler)
                         (System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cl, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref keyUpEvent, y, x);
                 } while ((e != x));
             }
             remove
             {
-                _DCWButtonEvents_KeyUpEventHandler e = cl;
+                _DCWButtonEvents_KeyUpEventHandler e = keyUpEvent;
                 _DCWButtonEvents_KeyUpEventHandler x;
                 do
                 {
@@ -698,7 +698,7 @@ namespace AxCWUIControlsLib
                     _DCWButtonEvents_KeyUpEventHandler y =
                         ((_DCWButtonEvents_KeyUpEventHandler)
                         (System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cl, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref keyUpEvent, y, x);
                 } while ((e != x));
             }
         }
@@ -707,7 +707,7 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWButtonEvents_KeyPressEventHandler e = cm;
+                _DCWButtonEvents_KeyPressEventHandler e = keyPressEvent;
                 _DCWButtonEvents_KeyPressEventHandler x;
                 do
                 {
@@ -715,12 +715,12 @@ namespace AxCWUIControlsLib
                     _DCWButtonEvents_KeyPressEventHandler y =
                         ((_DCWButtonEvents_KeyPressEventHandler)
                         (System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cm, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref keyPressEvent, y, x);
                 } while ((e != x));
             }
             remove
             {
-                _DCWButtonEvents_KeyPressEventHandler e = cm;
+                _DCWButtonEvents_KeyPressEventHandler e = keyPressEvent;
                 _DCWButtonEvents_KeyPressEventHandler x;
                 do
                 {
@@ -728,7 +728,7 @@ namespace AxCWUIControlsLib
                     _DCWButtonEvents_KeyPressEventHandler y =
                         ((_DCWButtonEvents_KeyPressEventHandler)
                         (System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cm, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref keyPressEvent, y, x);
                 } while ((e != x));
             }
         }
@@ -737,7 +737,7 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWButtonEvents_MouseMoveEventHandler e = cn;
+                _DCWButtonEvents_MouseMoveEventHandler e = mouseMoveEvent;
                 _DCWButtonEvents_MouseMoveEventHandler x;
                 do
                 {
@@ -745,12 +745,12 @@ namespace AxCWUIControlsLib
                     _DCWButtonEvents_MouseMoveEventHandler y =
                         ((_DCWButtonEvents_MouseMoveEventHandler)
                         (System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cn, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref mouseMoveEvent, y, x);
                 } while ((e != x));
             }
             remove
             {
-                _DCWButtonEvents_MouseMoveEventHandler e = cn;
+                _DCWButtonEvents_MouseMoveEventHandler e = mouseMoveEvent;
                 _DCWButtonEvents_MouseMoveEventHandler x;
                 do
                 {
@@ -758,7 +758,7 @@ namespace AxCWUIControlsLib
                     _DCWButtonEvents_MouseMoveEventHandler y =
                         ((_DCWButtonEvents_MouseMoveEventHandler)
                         (System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cn, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref mouseMoveEvent, y, x);
                 } while ((e != x));
             }
         }
@@ -767,7 +767,7 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWButtonEvents_MouseUpEventHandler e = co;
+                _DCWButtonEvents_MouseUpEventHandler e = mouseUpEvent;
                 _DCWButtonEvents_MouseUpEventHandler x;
                 do
                 {
@@ -775,12 +775,12 @@ namespace AxCWUIControlsLib
                     _DCWButtonEvents_MouseUpEventHandler y =
                         ((_DCWButtonEvents_MouseUpEventHandler)
                         (System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref co, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref mouseUpEvent, y, x);
                 } while ((e != x));
             }
             remove
             {
-                _DCWButtonEvents_MouseUpEventHandler e = co;
+                _DCWButtonEvents_MouseUpEventHandler e = mouseUpEvent;
                 _DCWButtonEvents_MouseUpEventHandler x;
                 do
                 {
@@ -788,7 +788,7 @@ namespace AxCWUIControlsLib
                     _DCWButtonEvents_MouseUpEventHandler y =
                         ((_DCWButtonEvents_MouseUpEventHandler)
                         (System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref co, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref mouseUpEvent, y, x);
                 } while ((e != x));
             }
         }
@@ -797,7 +797,7 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWButtonEvents_MouseDownEventHandler e = cp;
+                _DCWButtonEvents_MouseDownEventHandler e = mouseDownEvent;
                 _DCWButtonEvents_MouseDownEventHandler x;
                 do
                 {
@@ -805,12 +805,12 @@ namespace AxCWUIControlsLib
                     _DCWButtonEvents_MouseDownEventHandler y =
                         ((_DCWButtonEvents_MouseDownEventHandler)
                         (System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cp, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref mouseDownEvent, y, x);
                 } while ((e != x));
             }
             remove
             {
-                _DCWButtonEvents_MouseDownEventHandler e = cp;
+                _DCWButtonEvents_MouseDownEventHandler e = mouseDownEvent;
                 _DCWButtonEvents_MouseDownEventHandler x;
                 do
                 {
@@ -818,7 +818,7 @@ namespace AxCWUIControlsLib
                     _DCWButtonEvents_MouseDownEventHandler y =
                         ((_DCWButtonEvents_MouseDownEventHandler)
                         (System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cp, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref mouseDownEvent, y, x);
                 } while ((e != x));
             }
         }
@@ -827,26 +827,26 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                EventHandler e = cq;
+                EventHandler e = readyStateChange;
                 EventHandler x;
                 do
                 {
                     x = e;
                     EventHandler y =
                         ((EventHandler)(System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cq, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref readyStateChange, y, x);
                 } while ((e != x));
             }
             remove
             {
-                EventHandler e = cq;
+                EventHandler e = readyStateChange;
                 EventHandler x;
                 do
                 {
                     x = e;
                     EventHandler y =
                         ((EventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cq, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref readyStateChange, y, x);
                 } while ((e != x));
             }
         }
@@ -855,7 +855,7 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWButtonEvents_CWBindingDataUpdatedEventHandler e = cr;
+                _DCWButtonEvents_CWBindingDataUpdatedEventHandler e = cwBindingDataUpdated;
                 _DCWButtonEvents_CWBindingDataUpdatedEventHandler x;
                 do
                 {
@@ -863,12 +863,12 @@ namespace AxCWUIControlsLib
                     _DCWButtonEvents_CWBindingDataUpdatedEventHandler y =
                         ((_DCWButtonEvents_CWBindingDataUpdatedEventHandler)
                         (System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cr, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref cwBindingDataUpdated, y, x);
                 } while ((e != x));
             }
             remove
             {
-                _DCWButtonEvents_CWBindingDataUpdatedEventHandler e = cr;
+                _DCWButtonEvents_CWBindingDataUpdatedEventHandler e = cwBindingDataUpdated;
                 _DCWButtonEvents_CWBindingDataUpdatedEventHandler x;
                 do
                 {
@@ -876,7 +876,7 @@ namespace AxCWUIControlsLib
                     _DCWButtonEvents_CWBindingDataUpdatedEventHandler y =
                         ((_DCWButtonEvents_CWBindingDataUpdatedEventHandler)
                         (System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cr, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref cwBindingDataUpdated, y, x);
                 } while ((e != x));
             }
         }
@@ -885,7 +885,7 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWButtonEvents_CWBindingStatusUpdatedEventHandler e = cs;
+                _DCWButtonEvents_CWBindingStatusUpdatedEventHandler e = cwBindingStatusUpdated;
                 _DCWButtonEvents_CWBindingStatusUpdatedEventHandler x;
                 do
                 {
@@ -893,12 +893,12 @@ namespace AxCWUIControlsLib
                     _DCWButtonEvents_CWBindingStatusUpdatedEventHandler y =
                         ((_DCWButtonEvents_CWBindingStatusUpdatedEventHandler)
                         (System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cs, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref cwBindingStatusUpdated, y, x);
                 } while ((e != x));
             }
             remove
             {
-                _DCWButtonEvents_CWBindingStatusUpdatedEventHandler e = cs;
+                _DCWButtonEvents_CWBindingStatusUpdatedEventHandler e = cwBindingStatusUpdated;
                 _DCWButtonEvents_CWBindingStatusUpdatedEventHandler x;
                 do
                 {
@@ -906,7 +906,7 @@ namespace AxCWUIControlsLib
                     _DCWButtonEvents_CWBindingStatusUpdatedEventHandler y =
                         ((_DCWButtonEvents_CWBindingStatusUpdatedEventHandler)
                         (System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cs, y, x);
+                    e = System.Threading.Interlocked.CompareExchange(ref cwBindingStatusUpdated, y, x);
                 } while ((e != x));
             }
         }
@@ -1032,97 +1032,97 @@ namespace AxCWUIControlsLib
 
         internal void RaiseOnValueChanged(object sender, _DCWButtonEvents_ValueChangedEvent e)
         {
-            if ((ch != null))
+            if ((valueChanged != null))
             {
-                ch(sender, e);
+                valueChanged(sender, e);
             }
         }
 
         internal void RaiseOnClickEvent(object sender, System.EventArgs e)
         {
-            if ((ci != null))
+            if ((clickEvent != null))
             {
-                ci(sender, e);
+                clickEvent(sender, e);
             }
         }
 
         internal void RaiseOnDblClick(object sender, System.EventArgs e)
         {
-            if ((cj != null))
+            if ((dblClick != null))
             {
-                cj(sender, e);
+                dblClick(sender, e);
             }
         }
 
         internal void RaiseOnKeyDownEvent(object sender, _DCWButtonEvents_KeyDownEvent e)
         {
-            if ((ck != null))
+            if ((keyDownEvent != null))
             {
-                ck(sender, e);
+                keyDownEvent(sender, e);
             }
         }
 
         internal void RaiseOnKeyUpEvent(object sender, _DCWButtonEvents_KeyUpEvent e)
         {
-            if ((cl != null))
+            if ((keyUpEvent != null))
             {
-                cl(sender, e);
+                keyUpEvent(sender, e);
             }
         }
 
         internal void RaiseOnKeyPressEvent(object sender, _DCWButtonEvents_KeyPressEvent e)
         {
-            if ((cm != null))
+            if ((keyPressEvent != null))
             {
-                cm(sender, e);
+                keyPressEvent(sender, e);
             }
         }
 
         internal void RaiseOnMouseMoveEvent(object sender, _DCWButtonEvents_MouseMoveEvent e)
         {
-            if ((cn != null))
+            if ((mouseMoveEvent != null))
             {
-                cn(sender, e);
+                mouseMoveEvent(sender, e);
             }
         }
 
         internal void RaiseOnMouseUpEvent(object sender, _DCWButtonEvents_MouseUpEvent e)
         {
-            if ((co != null))
+            if ((mouseUpEvent != null))
             {
-                co(sender, e);
+                mouseUpEvent(sender, e);
             }
         }
 
         internal void RaiseOnMouseDownEvent(object sender, _DCWButtonEvents_MouseDownEvent e)
         {
-            if ((cp != null))
+            if ((mouseDownEvent != null))
             {
-                cp(sender, e);
+                mouseDownEvent(sender, e);
             }
         }
 
         internal void RaiseOnReadyStateChange(object sender, System.EventArgs e)
         {
-            if ((cq != null))
+            if ((readyStateChange != null))
             {
-                cq(sender, e);
+                readyStateChange(sender, e);
             }
         }
 
         internal void RaiseOnCWBindingDataUpdated(object sender, _DCWButtonEvents_CWBindingDataUpdatedEvent e)
         {
-            if ((cr != null))
+            if ((cwBindingDataUpdated != null))
             {
-                cr(sender, e);
+                cwBindingDataUpdated(sender, e);
             }
         }
 
         internal void RaiseOnCWBindingStatusUpdated(object sender, _DCWButtonEvents_CWBindingStatusUpdatedEvent e)
         {
-            if ((cs != null))
+            if ((cwBindingStatusUpdated != null))
             {
-                cs(sender, e);
+                cwBindingStatusUpdated(sender, e);
             }
         }
     }
