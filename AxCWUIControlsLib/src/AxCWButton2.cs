@@ -561,29 +561,29 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWButtonEvents_ValueChangedEventHandler e = valueChanged;
-                _DCWButtonEvents_ValueChangedEventHandler x;
+                _DCWButtonEvents_ValueChangedEventHandler current = valueChanged;
+                _DCWButtonEvents_ValueChangedEventHandler previous;
                 do
                 {
-                    x = e;
-                    _DCWButtonEvents_ValueChangedEventHandler y =
+                    previous = current;
+                    _DCWButtonEvents_ValueChangedEventHandler updated =
                         ((_DCWButtonEvents_ValueChangedEventHandler)
-                        (System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref valueChanged, y, x);
-                } while ((e != x));
+                        (System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref valueChanged, updated, previous);
+                } while ((current != previous));
             }
             remove
             {
-                _DCWButtonEvents_ValueChangedEventHandler e = valueChanged;
-                _DCWButtonEvents_ValueChangedEventHandler x;
+                _DCWButtonEvents_ValueChangedEventHandler current = valueChanged;
+                _DCWButtonEvents_ValueChangedEventHandler previous;
                 do
                 {
-                    x = e;
-                    _DCWButtonEvents_ValueChangedEventHandler y =
+                    previous = current;
+                    _DCWButtonEvents_ValueChangedEventHandler updated =
                         ((_DCWButtonEvents_ValueChangedEventHandler)
-                        (System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref valueChanged, y, x);
-                } while ((e != x));
+                        (System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref valueChanged, updated, previous);
+                } while ((current != previous));
             }
         }
 
@@ -591,27 +591,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                EventHandler e = clickEvent;
-                EventHandler x;
+                EventHandler current = clickEvent;
+                EventHandler previous;
                 do
                 {
-                    x = e;
-                    EventHandler y =
-                        ((EventHandler)(System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref clickEvent, y, x);
-                } while ((e != x));
+                    previous = current;
+                    EventHandler updated =
+                        ((EventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref clickEvent, updated, previous);
+                } while ((current != previous));
             }
             remove
             {
-                EventHandler e = clickEvent;
-                EventHandler x;
+                EventHandler current = clickEvent;
+                EventHandler previous;
                 do
                 {
-                    x = e;
-                    EventHandler y =
-                        ((EventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref clickEvent, y, x);
-                } while ((e != x));
+                    previous = current;
+                    EventHandler updated =
+                        ((EventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref clickEvent, updated, previous);
+                } while ((current != previous));
             }
         }
 
@@ -619,27 +619,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                EventHandler e = dblClick;
-                EventHandler x;
+                EventHandler current = dblClick;
+                EventHandler previous;
                 do
                 {
-                    x = e;
-                    EventHandler y =
-                        ((EventHandler)(System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref dblClick, y, x);
-                } while ((e != x));
+                    previous = current;
+                    EventHandler updated =
+                        ((EventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref dblClick, updated, previous);
+                } while ((current != previous));
             }
             remove
             {
-                EventHandler e = dblClick;
-                EventHandler x;
+                EventHandler current = dblClick;
+                EventHandler previous;
                 do
                 {
-                    x = e;
-                    EventHandler y =
-                        ((EventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref dblClick, y, x);
-                } while ((e != x));
+                    previous = current;
+                    EventHandler updated =
+                        ((EventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref dblClick, updated, previous);
+                } while ((current != previous));
             }
         }
 
@@ -647,29 +647,29 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWButtonEvents_KeyDownEventHandler e = keyDownEvent;
-                _DCWButtonEvents_KeyDownEventHandler x;
+                _DCWButtonEvents_KeyDownEventHandler current = keyDownEvent;
+                _DCWButtonEvents_KeyDownEventHandler previous;
                 do
                 {
-                    x = e;
-                    _DCWButtonEvents_KeyDownEventHandler y =
+                    previous = current;
+                    _DCWButtonEvents_KeyDownEventHandler updated =
                         ((_DCWButtonEvents_KeyDownEventHandler)
-                        (System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref keyDownEvent, y, x);
-                } while ((e != x));
+                        (System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref keyDownEvent, updated, previous);
+                } while ((current != previous));
             }
             remove
             {
-                _DCWButtonEvents_KeyDownEventHandler e = keyDownEvent;
-                _DCWButtonEvents_KeyDownEventHandler x;
+                _DCWButtonEvents_KeyDownEventHandler current = keyDownEvent;
+                _DCWButtonEvents_KeyDownEventHandler previous;
                 do
                 {
-                    x = e;
-                    _DCWButtonEvents_KeyDownEventHandler y =
+                    previous = current;
+                    _DCWButtonEvents_KeyDownEventHandler updated =
                         ((_DCWButtonEvents_KeyDownEventHandler)
-                        (System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref keyDownEvent, y, x);
-                } while ((e != x));
+                        (System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref keyDownEvent, updated, previous);
+                } while ((current != previous));
             }
         }
 
@@ -677,29 +677,29 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWButtonEvents_KeyUpEventHandler e = keyUpEvent;
-                _DCWButtonEvents_KeyUpEventHandler x;
+                _DCWButtonEvents_KeyUpEventHandler current = keyUpEvent;
+                _DCWButtonEvents_KeyUpEventHandler previous;
                 do
                 {
-                    x = e;
-                    _DCWButtonEvents_KeyUpEventHandler y =
+                    previous = current;
+                    _DCWButtonEvents_KeyUpEventHandler updated =
                         ((_DCWButtonEvents_KeyUpEventHandler)
-                        (System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref keyUpEvent, y, x);
-                } while ((e != x));
+                        (System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref keyUpEvent, updated, previous);
+                } while ((current != previous));
             }
             remove
             {
-                _DCWButtonEvents_KeyUpEventHandler e = keyUpEvent;
-                _DCWButtonEvents_KeyUpEventHandler x;
+                _DCWButtonEvents_KeyUpEventHandler current = keyUpEvent;
+                _DCWButtonEvents_KeyUpEventHandler previous;
                 do
                 {
-                    x = e;
-                    _DCWButtonEvents_KeyUpEventHandler y =
+                    previous = current;
+                    _DCWButtonEvents_KeyUpEventHandler updated =
                         ((_DCWButtonEvents_KeyUpEventHandler)
-                        (System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref keyUpEvent, y, x);
-                } while ((e != x));
+                        (System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref keyUpEvent, updated, previous);
+                } while ((current != previous));
             }
         }
 
@@ -707,29 +707,29 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWButtonEvents_KeyPressEventHandler e = keyPressEvent;
-                _DCWButtonEvents_KeyPressEventHandler x;
+                _DCWButtonEvents_KeyPressEventHandler current = keyPressEvent;
+                _DCWButtonEvents_KeyPressEventHandler previous;
                 do
                 {
-                    x = e;
-                    _DCWButtonEvents_KeyPressEventHandler y =
+                    previous = current;
+                    _DCWButtonEvents_KeyPressEventHandler updated =
                         ((_DCWButtonEvents_KeyPressEventHandler)
-                        (System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref keyPressEvent, y, x);
-                } while ((e != x));
+                        (System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref keyPressEvent, updated, previous);
+                } while ((current != previous));
             }
             remove
             {
-                _DCWButtonEvents_KeyPressEventHandler e = keyPressEvent;
-                _DCWButtonEvents_KeyPressEventHandler x;
+                _DCWButtonEvents_KeyPressEventHandler current = keyPressEvent;
+                _DCWButtonEvents_KeyPressEventHandler previous;
                 do
                 {
-                    x = e;
-                    _DCWButtonEvents_KeyPressEventHandler y =
+                    previous = current;
+                    _DCWButtonEvents_KeyPressEventHandler updated =
                         ((_DCWButtonEvents_KeyPressEventHandler)
-                        (System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref keyPressEvent, y, x);
-                } while ((e != x));
+                        (System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref keyPressEvent, updated, previous);
+                } while ((current != previous));
             }
         }
 
@@ -737,29 +737,29 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWButtonEvents_MouseMoveEventHandler e = mouseMoveEvent;
-                _DCWButtonEvents_MouseMoveEventHandler x;
+                _DCWButtonEvents_MouseMoveEventHandler current = mouseMoveEvent;
+                _DCWButtonEvents_MouseMoveEventHandler previous;
                 do
                 {
-                    x = e;
-                    _DCWButtonEvents_MouseMoveEventHandler y =
+                    previous = current;
+                    _DCWButtonEvents_MouseMoveEventHandler updated =
                         ((_DCWButtonEvents_MouseMoveEventHandler)
-                        (System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref mouseMoveEvent, y, x);
-                } while ((e != x));
+                        (System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref mouseMoveEvent, updated, previous);
+                } while ((current != previous));
             }
             remove
             {
-                _DCWButtonEvents_MouseMoveEventHandler e = mouseMoveEvent;
-                _DCWButtonEvents_MouseMoveEventHandler x;
+                _DCWButtonEvents_MouseMoveEventHandler current = mouseMoveEvent;
+                _DCWButtonEvents_MouseMoveEventHandler previous;
                 do
                 {
-                    x = e;
-                    _DCWButtonEvents_MouseMoveEventHandler y =
+                    previous = current;
+                    _DCWButtonEvents_MouseMoveEventHandler updated =
                         ((_DCWButtonEvents_MouseMoveEventHandler)
-                        (System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref mouseMoveEvent, y, x);
-                } while ((e != x));
+                        (System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref mouseMoveEvent, updated, previous);
+                } while ((current != previous));
             }
         }
 
@@ -767,29 +767,29 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWButtonEvents_MouseUpEventHandler e = mouseUpEvent;
-                _DCWButtonEvents_MouseUpEventHandler x;
+                _DCWButtonEvents_MouseUpEventHandler current = mouseUpEvent;
+                _DCWButtonEvents_MouseUpEventHandler previous;
                 do
                 {
-                    x = e;
-                    _DCWButtonEvents_MouseUpEventHandler y =
+                    previous = current;
+                    _DCWButtonEvents_MouseUpEventHandler updated =
                         ((_DCWButtonEvents_MouseUpEventHandler)
-                        (System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref mouseUpEvent, y, x);
-                } while ((e != x));
+                        (System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref mouseUpEvent, updated, previous);
+                } while ((current != previous));
             }
             remove
             {
-                _DCWButtonEvents_MouseUpEventHandler e = mouseUpEvent;
-                _DCWButtonEvents_MouseUpEventHandler x;
+                _DCWButtonEvents_MouseUpEventHandler current = mouseUpEvent;
+                _DCWButtonEvents_MouseUpEventHandler previous;
                 do
                 {
-                    x = e;
-                    _DCWButtonEvents_MouseUpEventHandler y =
+                    previous = current;
+                    _DCWButtonEvents_MouseUpEventHandler updated =
                         ((_DCWButtonEvents_MouseUpEventHandler)
-                        (System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref mouseUpEvent, y, x);
-                } while ((e != x));
+                        (System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref mouseUpEvent, updated, previous);
+                } while ((current != previous));
             }
         }
 
@@ -797,29 +797,29 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWButtonEvents_MouseDownEventHandler e = mouseDownEvent;
-                _DCWButtonEvents_MouseDownEventHandler x;
+                _DCWButtonEvents_MouseDownEventHandler current = mouseDownEvent;
+                _DCWButtonEvents_MouseDownEventHandler previous;
                 do
                 {
-                    x = e;
-                    _DCWButtonEvents_MouseDownEventHandler y =
+                    previous = current;
+                    _DCWButtonEvents_MouseDownEventHandler updated =
                         ((_DCWButtonEvents_MouseDownEventHandler)
-                        (System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref mouseDownEvent, y, x);
-                } while ((e != x));
+                        (System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref mouseDownEvent, updated, previous);
+                } while ((current != previous));
             }
             remove
             {
-                _DCWButtonEvents_MouseDownEventHandler e = mouseDownEvent;
-                _DCWButtonEvents_MouseDownEventHandler x;
+                _DCWButtonEvents_MouseDownEventHandler current = mouseDownEvent;
+                _DCWButtonEvents_MouseDownEventHandler previous;
                 do
                 {
-                    x = e;
-                    _DCWButtonEvents_MouseDownEventHandler y =
+                    previous = current;
+                    _DCWButtonEvents_MouseDownEventHandler updated =
                         ((_DCWButtonEvents_MouseDownEventHandler)
-                        (System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref mouseDownEvent, y, x);
-                } while ((e != x));
+                        (System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref mouseDownEvent, updated, previous);
+                } while ((current != previous));
             }
         }
 
@@ -827,27 +827,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                EventHandler e = readyStateChange;
-                EventHandler x;
+                EventHandler current = readyStateChange;
+                EventHandler previous;
                 do
                 {
-                    x = e;
-                    EventHandler y =
-                        ((EventHandler)(System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref readyStateChange, y, x);
-                } while ((e != x));
+                    previous = current;
+                    EventHandler updated =
+                        ((EventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref readyStateChange, updated, previous);
+                } while ((current != previous));
             }
             remove
             {
-                EventHandler e = readyStateChange;
-                EventHandler x;
+                EventHandler current = readyStateChange;
+                EventHandler previous;
                 do
                 {
-                    x = e;
-                    EventHandler y =
-                        ((EventHandler)(System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref readyStateChange, y, x);
-                } while ((e != x));
+                    previous = current;
+                    EventHandler updated =
+                        ((EventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref readyStateChange, updated, previous);
+                } while ((current != previous));
             }
         }
 
@@ -855,29 +855,29 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWButtonEvents_CWBindingDataUpdatedEventHandler e = cwBindingDataUpdated;
-                _DCWButtonEvents_CWBindingDataUpdatedEventHandler x;
+                _DCWButtonEvents_CWBindingDataUpdatedEventHandler current = cwBindingDataUpdated;
+                _DCWButtonEvents_CWBindingDataUpdatedEventHandler previous;
                 do
                 {
-                    x = e;
-                    _DCWButtonEvents_CWBindingDataUpdatedEventHandler y =
+                    previous = current;
+                    _DCWButtonEvents_CWBindingDataUpdatedEventHandler updated =
                         ((_DCWButtonEvents_CWBindingDataUpdatedEventHandler)
-                        (System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cwBindingDataUpdated, y, x);
-                } while ((e != x));
+                        (System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref cwBindingDataUpdated, updated, previous);
+                } while ((current != previous));
             }
             remove
             {
-                _DCWButtonEvents_CWBindingDataUpdatedEventHandler e = cwBindingDataUpdated;
-                _DCWButtonEvents_CWBindingDataUpdatedEventHandler x;
+                _DCWButtonEvents_CWBindingDataUpdatedEventHandler current = cwBindingDataUpdated;
+                _DCWButtonEvents_CWBindingDataUpdatedEventHandler previous;
                 do
                 {
-                    x = e;
-                    _DCWButtonEvents_CWBindingDataUpdatedEventHandler y =
+                    previous = current;
+                    _DCWButtonEvents_CWBindingDataUpdatedEventHandler updated =
                         ((_DCWButtonEvents_CWBindingDataUpdatedEventHandler)
-                        (System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cwBindingDataUpdated, y, x);
-                } while ((e != x));
+                        (System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref cwBindingDataUpdated, updated, previous);
+                } while ((current != previous));
             }
         }
 
@@ -885,29 +885,29 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWButtonEvents_CWBindingStatusUpdatedEventHandler e = cwBindingStatusUpdated;
-                _DCWButtonEvents_CWBindingStatusUpdatedEventHandler x;
+                _DCWButtonEvents_CWBindingStatusUpdatedEventHandler current = cwBindingStatusUpdated;
+                _DCWButtonEvents_CWBindingStatusUpdatedEventHandler previous;
                 do
                 {
-                    x = e;
-                    _DCWButtonEvents_CWBindingStatusUpdatedEventHandler y =
+                    previous = current;
+                    _DCWButtonEvents_CWBindingStatusUpdatedEventHandler updated =
                         ((_DCWButtonEvents_CWBindingStatusUpdatedEventHandler)
-                        (System.Delegate.Combine(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cwBindingStatusUpdated, y, x);
-                } while ((e != x));
+                        (System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref cwBindingStatusUpdated, updated, previous);
+                } while ((current != previous));
             }
             remove
             {
-                _DCWButtonEvents_CWBindingStatusUpdatedEventHandler e = cwBindingStatusUpdated;
-                _DCWButtonEvents_CWBindingStatusUpdatedEventHandler x;
+                _DCWButtonEvents_CWBindingStatusUpdatedEventHandler current = cwBindingStatusUpdated;
+                _DCWButtonEvents_CWBindingStatusUpdatedEventHandler previous;
                 do
                 {
-                    x = e;
-                    _DCWButtonEvents_CWBindingStatusUpdatedEventHandler y =
+                    previous = current;
+                    _DCWButtonEvents_CWBindingStatusUpdatedEventHandler updated =
                         ((_DCWButtonEvents_CWBindingStatusUpdatedEventHandler)
-                        (System.Delegate.Remove(x, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref cwBindingStatusUpdated, y, x);
-                } while ((e != x));
+                        (System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref cwBindingStatusUpdated, updated, previous);
+                } while ((current != previous));
             }
         }
 

@@ -674,27 +674,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                EventHandler handler2;
-                EventHandler clickEvent = this._DCWGraphEvents_ClickEvent;
+                EventHandler previous;
+                EventHandler current = this._DCWGraphEvents_ClickEvent;
                 do
                 {
-                    handler2 = clickEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    clickEvent = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_ClickEvent, handler3, handler2);
+                    previous = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_ClickEvent, updated, previous);
                 }
-                while (clickEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler clickEvent = this._DCWGraphEvents_ClickEvent;
+                EventHandler previous;
+                EventHandler current = this._DCWGraphEvents_ClickEvent;
                 do
                 {
-                    handler2 = clickEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    clickEvent = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_ClickEvent, handler3, handler2);
+                    previous = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_ClickEvent, updated, previous);
                 }
-                while (clickEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -702,27 +702,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                EventHandler handler2;
-                EventHandler dblClickEvent = this._DCWGraphEvents_DblClickEvent;
+                EventHandler previous;
+                EventHandler current = this._DCWGraphEvents_DblClickEvent;
                 do
                 {
-                    handler2 = dblClickEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    dblClickEvent = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_DblClickEvent, handler3, handler2);
+                    previous = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_DblClickEvent, updated, previous);
                 }
-                while (dblClickEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler dblClickEvent = this._DCWGraphEvents_DblClickEvent;
+                EventHandler previous;
+                EventHandler current = this._DCWGraphEvents_DblClickEvent;
                 do
                 {
-                    handler2 = dblClickEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    dblClickEvent = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_DblClickEvent, handler3, handler2);
+                    previous = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_DblClickEvent, updated, previous);
                 }
-                while (dblClickEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -730,27 +730,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_MouseMoveEventHandler handler2;
-                _DCWGraphEvents_MouseMoveEventHandler mouseMoveEventEvent = this._DCWGraphEvents_MouseMoveEventEvent;
+                _DCWGraphEvents_MouseMoveEventHandler previous;
+                _DCWGraphEvents_MouseMoveEventHandler current = this._DCWGraphEvents_MouseMoveEventEvent;
                 do
                 {
-                    handler2 = mouseMoveEventEvent;
-                    _DCWGraphEvents_MouseMoveEventHandler handler3 = (_DCWGraphEvents_MouseMoveEventHandler) Delegate.Combine(handler2, value);
-                    mouseMoveEventEvent = Interlocked.CompareExchange<_DCWGraphEvents_MouseMoveEventHandler>(ref this._DCWGraphEvents_MouseMoveEventEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_MouseMoveEventHandler updated = (_DCWGraphEvents_MouseMoveEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_MouseMoveEventHandler>(ref this._DCWGraphEvents_MouseMoveEventEvent, updated, previous);
                 }
-                while (mouseMoveEventEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_MouseMoveEventHandler handler2;
-                _DCWGraphEvents_MouseMoveEventHandler mouseMoveEventEvent = this._DCWGraphEvents_MouseMoveEventEvent;
+                _DCWGraphEvents_MouseMoveEventHandler previous;
+                _DCWGraphEvents_MouseMoveEventHandler current = this._DCWGraphEvents_MouseMoveEventEvent;
                 do
                 {
-                    handler2 = mouseMoveEventEvent;
-                    _DCWGraphEvents_MouseMoveEventHandler handler3 = (_DCWGraphEvents_MouseMoveEventHandler) Delegate.Remove(handler2, value);
-                    mouseMoveEventEvent = Interlocked.CompareExchange<_DCWGraphEvents_MouseMoveEventHandler>(ref this._DCWGraphEvents_MouseMoveEventEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_MouseMoveEventHandler updated = (_DCWGraphEvents_MouseMoveEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_MouseMoveEventHandler>(ref this._DCWGraphEvents_MouseMoveEventEvent, updated, previous);
                 }
-                while (mouseMoveEventEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -758,27 +758,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_MouseUpEventHandler handler2;
-                _DCWGraphEvents_MouseUpEventHandler mouseUpEventEvent = this._DCWGraphEvents_MouseUpEventEvent;
+                _DCWGraphEvents_MouseUpEventHandler previous;
+                _DCWGraphEvents_MouseUpEventHandler current = this._DCWGraphEvents_MouseUpEventEvent;
                 do
                 {
-                    handler2 = mouseUpEventEvent;
-                    _DCWGraphEvents_MouseUpEventHandler handler3 = (_DCWGraphEvents_MouseUpEventHandler) Delegate.Combine(handler2, value);
-                    mouseUpEventEvent = Interlocked.CompareExchange<_DCWGraphEvents_MouseUpEventHandler>(ref this._DCWGraphEvents_MouseUpEventEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_MouseUpEventHandler updated = (_DCWGraphEvents_MouseUpEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_MouseUpEventHandler>(ref this._DCWGraphEvents_MouseUpEventEvent, updated, previous);
                 }
-                while (mouseUpEventEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_MouseUpEventHandler handler2;
-                _DCWGraphEvents_MouseUpEventHandler mouseUpEventEvent = this._DCWGraphEvents_MouseUpEventEvent;
+                _DCWGraphEvents_MouseUpEventHandler previous;
+                _DCWGraphEvents_MouseUpEventHandler current = this._DCWGraphEvents_MouseUpEventEvent;
                 do
                 {
-                    handler2 = mouseUpEventEvent;
-                    _DCWGraphEvents_MouseUpEventHandler handler3 = (_DCWGraphEvents_MouseUpEventHandler) Delegate.Remove(handler2, value);
-                    mouseUpEventEvent = Interlocked.CompareExchange<_DCWGraphEvents_MouseUpEventHandler>(ref this._DCWGraphEvents_MouseUpEventEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_MouseUpEventHandler updated = (_DCWGraphEvents_MouseUpEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_MouseUpEventHandler>(ref this._DCWGraphEvents_MouseUpEventEvent, updated, previous);
                 }
-                while (mouseUpEventEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -786,27 +786,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_MouseDownEventHandler handler2;
-                _DCWGraphEvents_MouseDownEventHandler mouseDownEventEvent = this._DCWGraphEvents_MouseDownEventEvent;
+                _DCWGraphEvents_MouseDownEventHandler previous;
+                _DCWGraphEvents_MouseDownEventHandler current = this._DCWGraphEvents_MouseDownEventEvent;
                 do
                 {
-                    handler2 = mouseDownEventEvent;
-                    _DCWGraphEvents_MouseDownEventHandler handler3 = (_DCWGraphEvents_MouseDownEventHandler) Delegate.Combine(handler2, value);
-                    mouseDownEventEvent = Interlocked.CompareExchange<_DCWGraphEvents_MouseDownEventHandler>(ref this._DCWGraphEvents_MouseDownEventEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_MouseDownEventHandler updated = (_DCWGraphEvents_MouseDownEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_MouseDownEventHandler>(ref this._DCWGraphEvents_MouseDownEventEvent, updated, previous);
                 }
-                while (mouseDownEventEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_MouseDownEventHandler handler2;
-                _DCWGraphEvents_MouseDownEventHandler mouseDownEventEvent = this._DCWGraphEvents_MouseDownEventEvent;
+                _DCWGraphEvents_MouseDownEventHandler previous;
+                _DCWGraphEvents_MouseDownEventHandler current = this._DCWGraphEvents_MouseDownEventEvent;
                 do
                 {
-                    handler2 = mouseDownEventEvent;
-                    _DCWGraphEvents_MouseDownEventHandler handler3 = (_DCWGraphEvents_MouseDownEventHandler) Delegate.Remove(handler2, value);
-                    mouseDownEventEvent = Interlocked.CompareExchange<_DCWGraphEvents_MouseDownEventHandler>(ref this._DCWGraphEvents_MouseDownEventEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_MouseDownEventHandler updated = (_DCWGraphEvents_MouseDownEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_MouseDownEventHandler>(ref this._DCWGraphEvents_MouseDownEventEvent, updated, previous);
                 }
-                while (mouseDownEventEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -814,27 +814,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_KeyDownEventHandler handler2;
-                _DCWGraphEvents_KeyDownEventHandler keyDownEventEvent = this._DCWGraphEvents_KeyDownEventEvent;
+                _DCWGraphEvents_KeyDownEventHandler previous;
+                _DCWGraphEvents_KeyDownEventHandler current = this._DCWGraphEvents_KeyDownEventEvent;
                 do
                 {
-                    handler2 = keyDownEventEvent;
-                    _DCWGraphEvents_KeyDownEventHandler handler3 = (_DCWGraphEvents_KeyDownEventHandler) Delegate.Combine(handler2, value);
-                    keyDownEventEvent = Interlocked.CompareExchange<_DCWGraphEvents_KeyDownEventHandler>(ref this._DCWGraphEvents_KeyDownEventEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_KeyDownEventHandler updated = (_DCWGraphEvents_KeyDownEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_KeyDownEventHandler>(ref this._DCWGraphEvents_KeyDownEventEvent, updated, previous);
                 }
-                while (keyDownEventEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_KeyDownEventHandler handler2;
-                _DCWGraphEvents_KeyDownEventHandler keyDownEventEvent = this._DCWGraphEvents_KeyDownEventEvent;
+                _DCWGraphEvents_KeyDownEventHandler previous;
+                _DCWGraphEvents_KeyDownEventHandler current = this._DCWGraphEvents_KeyDownEventEvent;
                 do
                 {
-                    handler2 = keyDownEventEvent;
-                    _DCWGraphEvents_KeyDownEventHandler handler3 = (_DCWGraphEvents_KeyDownEventHandler) Delegate.Remove(handler2, value);
-                    keyDownEventEvent = Interlocked.CompareExchange<_DCWGraphEvents_KeyDownEventHandler>(ref this._DCWGraphEvents_KeyDownEventEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_KeyDownEventHandler updated = (_DCWGraphEvents_KeyDownEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_KeyDownEventHandler>(ref this._DCWGraphEvents_KeyDownEventEvent, updated, previous);
                 }
-                while (keyDownEventEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -842,27 +842,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_KeyPressEventHandler handler2;
-                _DCWGraphEvents_KeyPressEventHandler keyPressEventEvent = this._DCWGraphEvents_KeyPressEventEvent;
+                _DCWGraphEvents_KeyPressEventHandler previous;
+                _DCWGraphEvents_KeyPressEventHandler current = this._DCWGraphEvents_KeyPressEventEvent;
                 do
                 {
-                    handler2 = keyPressEventEvent;
-                    _DCWGraphEvents_KeyPressEventHandler handler3 = (_DCWGraphEvents_KeyPressEventHandler) Delegate.Combine(handler2, value);
-                    keyPressEventEvent = Interlocked.CompareExchange<_DCWGraphEvents_KeyPressEventHandler>(ref this._DCWGraphEvents_KeyPressEventEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_KeyPressEventHandler updated = (_DCWGraphEvents_KeyPressEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_KeyPressEventHandler>(ref this._DCWGraphEvents_KeyPressEventEvent, updated, previous);
                 }
-                while (keyPressEventEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_KeyPressEventHandler handler2;
-                _DCWGraphEvents_KeyPressEventHandler keyPressEventEvent = this._DCWGraphEvents_KeyPressEventEvent;
+                _DCWGraphEvents_KeyPressEventHandler previous;
+                _DCWGraphEvents_KeyPressEventHandler current = this._DCWGraphEvents_KeyPressEventEvent;
                 do
                 {
-                    handler2 = keyPressEventEvent;
-                    _DCWGraphEvents_KeyPressEventHandler handler3 = (_DCWGraphEvents_KeyPressEventHandler) Delegate.Remove(handler2, value);
-                    keyPressEventEvent = Interlocked.CompareExchange<_DCWGraphEvents_KeyPressEventHandler>(ref this._DCWGraphEvents_KeyPressEventEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_KeyPressEventHandler updated = (_DCWGraphEvents_KeyPressEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_KeyPressEventHandler>(ref this._DCWGraphEvents_KeyPressEventEvent, updated, previous);
                 }
-                while (keyPressEventEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -870,27 +870,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_KeyUpEventHandler handler2;
-                _DCWGraphEvents_KeyUpEventHandler keyUpEventEvent = this._DCWGraphEvents_KeyUpEventEvent;
+                _DCWGraphEvents_KeyUpEventHandler previous;
+                _DCWGraphEvents_KeyUpEventHandler current = this._DCWGraphEvents_KeyUpEventEvent;
                 do
                 {
-                    handler2 = keyUpEventEvent;
-                    _DCWGraphEvents_KeyUpEventHandler handler3 = (_DCWGraphEvents_KeyUpEventHandler) Delegate.Combine(handler2, value);
-                    keyUpEventEvent = Interlocked.CompareExchange<_DCWGraphEvents_KeyUpEventHandler>(ref this._DCWGraphEvents_KeyUpEventEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_KeyUpEventHandler updated = (_DCWGraphEvents_KeyUpEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_KeyUpEventHandler>(ref this._DCWGraphEvents_KeyUpEventEvent, updated, previous);
                 }
-                while (keyUpEventEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_KeyUpEventHandler handler2;
-                _DCWGraphEvents_KeyUpEventHandler keyUpEventEvent = this._DCWGraphEvents_KeyUpEventEvent;
+                _DCWGraphEvents_KeyUpEventHandler previous;
+                _DCWGraphEvents_KeyUpEventHandler current = this._DCWGraphEvents_KeyUpEventEvent;
                 do
                 {
-                    handler2 = keyUpEventEvent;
-                    _DCWGraphEvents_KeyUpEventHandler handler3 = (_DCWGraphEvents_KeyUpEventHandler) Delegate.Remove(handler2, value);
-                    keyUpEventEvent = Interlocked.CompareExchange<_DCWGraphEvents_KeyUpEventHandler>(ref this._DCWGraphEvents_KeyUpEventEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_KeyUpEventHandler updated = (_DCWGraphEvents_KeyUpEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_KeyUpEventHandler>(ref this._DCWGraphEvents_KeyUpEventEvent, updated, previous);
                 }
-                while (keyUpEventEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -898,27 +898,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_CursorChangeEventHandler handler2;
-                _DCWGraphEvents_CursorChangeEventHandler cursorChangeEvent = this._DCWGraphEvents_CursorChangeEvent;
+                _DCWGraphEvents_CursorChangeEventHandler previous;
+                _DCWGraphEvents_CursorChangeEventHandler current = this._DCWGraphEvents_CursorChangeEvent;
                 do
                 {
-                    handler2 = cursorChangeEvent;
-                    _DCWGraphEvents_CursorChangeEventHandler handler3 = (_DCWGraphEvents_CursorChangeEventHandler) Delegate.Combine(handler2, value);
-                    cursorChangeEvent = Interlocked.CompareExchange<_DCWGraphEvents_CursorChangeEventHandler>(ref this._DCWGraphEvents_CursorChangeEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_CursorChangeEventHandler updated = (_DCWGraphEvents_CursorChangeEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_CursorChangeEventHandler>(ref this._DCWGraphEvents_CursorChangeEvent, updated, previous);
                 }
-                while (cursorChangeEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_CursorChangeEventHandler handler2;
-                _DCWGraphEvents_CursorChangeEventHandler cursorChangeEvent = this._DCWGraphEvents_CursorChangeEvent;
+                _DCWGraphEvents_CursorChangeEventHandler previous;
+                _DCWGraphEvents_CursorChangeEventHandler current = this._DCWGraphEvents_CursorChangeEvent;
                 do
                 {
-                    handler2 = cursorChangeEvent;
-                    _DCWGraphEvents_CursorChangeEventHandler handler3 = (_DCWGraphEvents_CursorChangeEventHandler) Delegate.Remove(handler2, value);
-                    cursorChangeEvent = Interlocked.CompareExchange<_DCWGraphEvents_CursorChangeEventHandler>(ref this._DCWGraphEvents_CursorChangeEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_CursorChangeEventHandler updated = (_DCWGraphEvents_CursorChangeEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_CursorChangeEventHandler>(ref this._DCWGraphEvents_CursorChangeEvent, updated, previous);
                 }
-                while (cursorChangeEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -926,27 +926,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_CursorMouseMoveEventHandler handler2;
-                _DCWGraphEvents_CursorMouseMoveEventHandler cursorMouseMoveEvent = this._DCWGraphEvents_CursorMouseMoveEvent;
+                _DCWGraphEvents_CursorMouseMoveEventHandler previous;
+                _DCWGraphEvents_CursorMouseMoveEventHandler current = this._DCWGraphEvents_CursorMouseMoveEvent;
                 do
                 {
-                    handler2 = cursorMouseMoveEvent;
-                    _DCWGraphEvents_CursorMouseMoveEventHandler handler3 = (_DCWGraphEvents_CursorMouseMoveEventHandler) Delegate.Combine(handler2, value);
-                    cursorMouseMoveEvent = Interlocked.CompareExchange<_DCWGraphEvents_CursorMouseMoveEventHandler>(ref this._DCWGraphEvents_CursorMouseMoveEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_CursorMouseMoveEventHandler updated = (_DCWGraphEvents_CursorMouseMoveEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_CursorMouseMoveEventHandler>(ref this._DCWGraphEvents_CursorMouseMoveEvent, updated, previous);
                 }
-                while (cursorMouseMoveEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_CursorMouseMoveEventHandler handler2;
-                _DCWGraphEvents_CursorMouseMoveEventHandler cursorMouseMoveEvent = this._DCWGraphEvents_CursorMouseMoveEvent;
+                _DCWGraphEvents_CursorMouseMoveEventHandler previous;
+                _DCWGraphEvents_CursorMouseMoveEventHandler current = this._DCWGraphEvents_CursorMouseMoveEvent;
                 do
                 {
-                    handler2 = cursorMouseMoveEvent;
-                    _DCWGraphEvents_CursorMouseMoveEventHandler handler3 = (_DCWGraphEvents_CursorMouseMoveEventHandler) Delegate.Remove(handler2, value);
-                    cursorMouseMoveEvent = Interlocked.CompareExchange<_DCWGraphEvents_CursorMouseMoveEventHandler>(ref this._DCWGraphEvents_CursorMouseMoveEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_CursorMouseMoveEventHandler updated = (_DCWGraphEvents_CursorMouseMoveEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_CursorMouseMoveEventHandler>(ref this._DCWGraphEvents_CursorMouseMoveEvent, updated, previous);
                 }
-                while (cursorMouseMoveEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -954,27 +954,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_CursorMouseUpEventHandler handler2;
-                _DCWGraphEvents_CursorMouseUpEventHandler cursorMouseUpEvent = this._DCWGraphEvents_CursorMouseUpEvent;
+                _DCWGraphEvents_CursorMouseUpEventHandler previous;
+                _DCWGraphEvents_CursorMouseUpEventHandler current = this._DCWGraphEvents_CursorMouseUpEvent;
                 do
                 {
-                    handler2 = cursorMouseUpEvent;
-                    _DCWGraphEvents_CursorMouseUpEventHandler handler3 = (_DCWGraphEvents_CursorMouseUpEventHandler) Delegate.Combine(handler2, value);
-                    cursorMouseUpEvent = Interlocked.CompareExchange<_DCWGraphEvents_CursorMouseUpEventHandler>(ref this._DCWGraphEvents_CursorMouseUpEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_CursorMouseUpEventHandler updated = (_DCWGraphEvents_CursorMouseUpEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_CursorMouseUpEventHandler>(ref this._DCWGraphEvents_CursorMouseUpEvent, updated, previous);
                 }
-                while (cursorMouseUpEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_CursorMouseUpEventHandler handler2;
-                _DCWGraphEvents_CursorMouseUpEventHandler cursorMouseUpEvent = this._DCWGraphEvents_CursorMouseUpEvent;
+                _DCWGraphEvents_CursorMouseUpEventHandler previous;
+                _DCWGraphEvents_CursorMouseUpEventHandler current = this._DCWGraphEvents_CursorMouseUpEvent;
                 do
                 {
-                    handler2 = cursorMouseUpEvent;
-                    _DCWGraphEvents_CursorMouseUpEventHandler handler3 = (_DCWGraphEvents_CursorMouseUpEventHandler) Delegate.Remove(handler2, value);
-                    cursorMouseUpEvent = Interlocked.CompareExchange<_DCWGraphEvents_CursorMouseUpEventHandler>(ref this._DCWGraphEvents_CursorMouseUpEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_CursorMouseUpEventHandler updated = (_DCWGraphEvents_CursorMouseUpEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_CursorMouseUpEventHandler>(ref this._DCWGraphEvents_CursorMouseUpEvent, updated, previous);
                 }
-                while (cursorMouseUpEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -982,27 +982,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_CursorMouseDownEventHandler handler2;
-                _DCWGraphEvents_CursorMouseDownEventHandler cursorMouseDownEvent = this._DCWGraphEvents_CursorMouseDownEvent;
+                _DCWGraphEvents_CursorMouseDownEventHandler previous;
+                _DCWGraphEvents_CursorMouseDownEventHandler current = this._DCWGraphEvents_CursorMouseDownEvent;
                 do
                 {
-                    handler2 = cursorMouseDownEvent;
-                    _DCWGraphEvents_CursorMouseDownEventHandler handler3 = (_DCWGraphEvents_CursorMouseDownEventHandler) Delegate.Combine(handler2, value);
-                    cursorMouseDownEvent = Interlocked.CompareExchange<_DCWGraphEvents_CursorMouseDownEventHandler>(ref this._DCWGraphEvents_CursorMouseDownEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_CursorMouseDownEventHandler updated = (_DCWGraphEvents_CursorMouseDownEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_CursorMouseDownEventHandler>(ref this._DCWGraphEvents_CursorMouseDownEvent, updated, previous);
                 }
-                while (cursorMouseDownEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_CursorMouseDownEventHandler handler2;
-                _DCWGraphEvents_CursorMouseDownEventHandler cursorMouseDownEvent = this._DCWGraphEvents_CursorMouseDownEvent;
+                _DCWGraphEvents_CursorMouseDownEventHandler previous;
+                _DCWGraphEvents_CursorMouseDownEventHandler current = this._DCWGraphEvents_CursorMouseDownEvent;
                 do
                 {
-                    handler2 = cursorMouseDownEvent;
-                    _DCWGraphEvents_CursorMouseDownEventHandler handler3 = (_DCWGraphEvents_CursorMouseDownEventHandler) Delegate.Remove(handler2, value);
-                    cursorMouseDownEvent = Interlocked.CompareExchange<_DCWGraphEvents_CursorMouseDownEventHandler>(ref this._DCWGraphEvents_CursorMouseDownEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_CursorMouseDownEventHandler updated = (_DCWGraphEvents_CursorMouseDownEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_CursorMouseDownEventHandler>(ref this._DCWGraphEvents_CursorMouseDownEvent, updated, previous);
                 }
-                while (cursorMouseDownEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -1010,27 +1010,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_PlotMouseDownEventHandler handler2;
-                _DCWGraphEvents_PlotMouseDownEventHandler plotMouseDownEvent = this._DCWGraphEvents_PlotMouseDownEvent;
+                _DCWGraphEvents_PlotMouseDownEventHandler previous;
+                _DCWGraphEvents_PlotMouseDownEventHandler current = this._DCWGraphEvents_PlotMouseDownEvent;
                 do
                 {
-                    handler2 = plotMouseDownEvent;
-                    _DCWGraphEvents_PlotMouseDownEventHandler handler3 = (_DCWGraphEvents_PlotMouseDownEventHandler) Delegate.Combine(handler2, value);
-                    plotMouseDownEvent = Interlocked.CompareExchange<_DCWGraphEvents_PlotMouseDownEventHandler>(ref this._DCWGraphEvents_PlotMouseDownEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_PlotMouseDownEventHandler updated = (_DCWGraphEvents_PlotMouseDownEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_PlotMouseDownEventHandler>(ref this._DCWGraphEvents_PlotMouseDownEvent, updated, previous);
                 }
-                while (plotMouseDownEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_PlotMouseDownEventHandler handler2;
-                _DCWGraphEvents_PlotMouseDownEventHandler plotMouseDownEvent = this._DCWGraphEvents_PlotMouseDownEvent;
+                _DCWGraphEvents_PlotMouseDownEventHandler previous;
+                _DCWGraphEvents_PlotMouseDownEventHandler current = this._DCWGraphEvents_PlotMouseDownEvent;
                 do
                 {
-                    handler2 = plotMouseDownEvent;
-                    _DCWGraphEvents_PlotMouseDownEventHandler handler3 = (_DCWGraphEvents_PlotMouseDownEventHandler) Delegate.Remove(handler2, value);
-                    plotMouseDownEvent = Interlocked.CompareExchange<_DCWGraphEvents_PlotMouseDownEventHandler>(ref this._DCWGraphEvents_PlotMouseDownEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_PlotMouseDownEventHandler updated = (_DCWGraphEvents_PlotMouseDownEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_PlotMouseDownEventHandler>(ref this._DCWGraphEvents_PlotMouseDownEvent, updated, previous);
                 }
-                while (plotMouseDownEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -1038,27 +1038,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_PlotMouseMoveEventHandler handler2;
-                _DCWGraphEvents_PlotMouseMoveEventHandler plotMouseMoveEvent = this._DCWGraphEvents_PlotMouseMoveEvent;
+                _DCWGraphEvents_PlotMouseMoveEventHandler previous;
+                _DCWGraphEvents_PlotMouseMoveEventHandler current = this._DCWGraphEvents_PlotMouseMoveEvent;
                 do
                 {
-                    handler2 = plotMouseMoveEvent;
-                    _DCWGraphEvents_PlotMouseMoveEventHandler handler3 = (_DCWGraphEvents_PlotMouseMoveEventHandler) Delegate.Combine(handler2, value);
-                    plotMouseMoveEvent = Interlocked.CompareExchange<_DCWGraphEvents_PlotMouseMoveEventHandler>(ref this._DCWGraphEvents_PlotMouseMoveEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_PlotMouseMoveEventHandler updated = (_DCWGraphEvents_PlotMouseMoveEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_PlotMouseMoveEventHandler>(ref this._DCWGraphEvents_PlotMouseMoveEvent, updated, previous);
                 }
-                while (plotMouseMoveEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_PlotMouseMoveEventHandler handler2;
-                _DCWGraphEvents_PlotMouseMoveEventHandler plotMouseMoveEvent = this._DCWGraphEvents_PlotMouseMoveEvent;
+                _DCWGraphEvents_PlotMouseMoveEventHandler previous;
+                _DCWGraphEvents_PlotMouseMoveEventHandler current = this._DCWGraphEvents_PlotMouseMoveEvent;
                 do
                 {
-                    handler2 = plotMouseMoveEvent;
-                    _DCWGraphEvents_PlotMouseMoveEventHandler handler3 = (_DCWGraphEvents_PlotMouseMoveEventHandler) Delegate.Remove(handler2, value);
-                    plotMouseMoveEvent = Interlocked.CompareExchange<_DCWGraphEvents_PlotMouseMoveEventHandler>(ref this._DCWGraphEvents_PlotMouseMoveEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_PlotMouseMoveEventHandler updated = (_DCWGraphEvents_PlotMouseMoveEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_PlotMouseMoveEventHandler>(ref this._DCWGraphEvents_PlotMouseMoveEvent, updated, previous);
                 }
-                while (plotMouseMoveEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -1066,27 +1066,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_PlotMouseUpEventHandler handler2;
-                _DCWGraphEvents_PlotMouseUpEventHandler plotMouseUpEvent = this._DCWGraphEvents_PlotMouseUpEvent;
+                _DCWGraphEvents_PlotMouseUpEventHandler previous;
+                _DCWGraphEvents_PlotMouseUpEventHandler current = this._DCWGraphEvents_PlotMouseUpEvent;
                 do
                 {
-                    handler2 = plotMouseUpEvent;
-                    _DCWGraphEvents_PlotMouseUpEventHandler handler3 = (_DCWGraphEvents_PlotMouseUpEventHandler) Delegate.Combine(handler2, value);
-                    plotMouseUpEvent = Interlocked.CompareExchange<_DCWGraphEvents_PlotMouseUpEventHandler>(ref this._DCWGraphEvents_PlotMouseUpEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_PlotMouseUpEventHandler updated = (_DCWGraphEvents_PlotMouseUpEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_PlotMouseUpEventHandler>(ref this._DCWGraphEvents_PlotMouseUpEvent, updated, previous);
                 }
-                while (plotMouseUpEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_PlotMouseUpEventHandler handler2;
-                _DCWGraphEvents_PlotMouseUpEventHandler plotMouseUpEvent = this._DCWGraphEvents_PlotMouseUpEvent;
+                _DCWGraphEvents_PlotMouseUpEventHandler previous;
+                _DCWGraphEvents_PlotMouseUpEventHandler current = this._DCWGraphEvents_PlotMouseUpEvent;
                 do
                 {
-                    handler2 = plotMouseUpEvent;
-                    _DCWGraphEvents_PlotMouseUpEventHandler handler3 = (_DCWGraphEvents_PlotMouseUpEventHandler) Delegate.Remove(handler2, value);
-                    plotMouseUpEvent = Interlocked.CompareExchange<_DCWGraphEvents_PlotMouseUpEventHandler>(ref this._DCWGraphEvents_PlotMouseUpEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_PlotMouseUpEventHandler updated = (_DCWGraphEvents_PlotMouseUpEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_PlotMouseUpEventHandler>(ref this._DCWGraphEvents_PlotMouseUpEvent, updated, previous);
                 }
-                while (plotMouseUpEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -1094,27 +1094,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_PlotAreaMouseDownEventHandler handler2;
-                _DCWGraphEvents_PlotAreaMouseDownEventHandler plotAreaMouseDownEvent = this._DCWGraphEvents_PlotAreaMouseDownEvent;
+                _DCWGraphEvents_PlotAreaMouseDownEventHandler previous;
+                _DCWGraphEvents_PlotAreaMouseDownEventHandler current = this._DCWGraphEvents_PlotAreaMouseDownEvent;
                 do
                 {
-                    handler2 = plotAreaMouseDownEvent;
-                    _DCWGraphEvents_PlotAreaMouseDownEventHandler handler3 = (_DCWGraphEvents_PlotAreaMouseDownEventHandler) Delegate.Combine(handler2, value);
-                    plotAreaMouseDownEvent = Interlocked.CompareExchange<_DCWGraphEvents_PlotAreaMouseDownEventHandler>(ref this._DCWGraphEvents_PlotAreaMouseDownEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_PlotAreaMouseDownEventHandler updated = (_DCWGraphEvents_PlotAreaMouseDownEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_PlotAreaMouseDownEventHandler>(ref this._DCWGraphEvents_PlotAreaMouseDownEvent, updated, previous);
                 }
-                while (plotAreaMouseDownEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_PlotAreaMouseDownEventHandler handler2;
-                _DCWGraphEvents_PlotAreaMouseDownEventHandler plotAreaMouseDownEvent = this._DCWGraphEvents_PlotAreaMouseDownEvent;
+                _DCWGraphEvents_PlotAreaMouseDownEventHandler previous;
+                _DCWGraphEvents_PlotAreaMouseDownEventHandler current = this._DCWGraphEvents_PlotAreaMouseDownEvent;
                 do
                 {
-                    handler2 = plotAreaMouseDownEvent;
-                    _DCWGraphEvents_PlotAreaMouseDownEventHandler handler3 = (_DCWGraphEvents_PlotAreaMouseDownEventHandler) Delegate.Remove(handler2, value);
-                    plotAreaMouseDownEvent = Interlocked.CompareExchange<_DCWGraphEvents_PlotAreaMouseDownEventHandler>(ref this._DCWGraphEvents_PlotAreaMouseDownEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_PlotAreaMouseDownEventHandler updated = (_DCWGraphEvents_PlotAreaMouseDownEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_PlotAreaMouseDownEventHandler>(ref this._DCWGraphEvents_PlotAreaMouseDownEvent, updated, previous);
                 }
-                while (plotAreaMouseDownEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -1122,27 +1122,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_PlotAreaMouseMoveEventHandler handler2;
-                _DCWGraphEvents_PlotAreaMouseMoveEventHandler plotAreaMouseMoveEvent = this._DCWGraphEvents_PlotAreaMouseMoveEvent;
+                _DCWGraphEvents_PlotAreaMouseMoveEventHandler previous;
+                _DCWGraphEvents_PlotAreaMouseMoveEventHandler current = this._DCWGraphEvents_PlotAreaMouseMoveEvent;
                 do
                 {
-                    handler2 = plotAreaMouseMoveEvent;
-                    _DCWGraphEvents_PlotAreaMouseMoveEventHandler handler3 = (_DCWGraphEvents_PlotAreaMouseMoveEventHandler) Delegate.Combine(handler2, value);
-                    plotAreaMouseMoveEvent = Interlocked.CompareExchange<_DCWGraphEvents_PlotAreaMouseMoveEventHandler>(ref this._DCWGraphEvents_PlotAreaMouseMoveEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_PlotAreaMouseMoveEventHandler updated = (_DCWGraphEvents_PlotAreaMouseMoveEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_PlotAreaMouseMoveEventHandler>(ref this._DCWGraphEvents_PlotAreaMouseMoveEvent, updated, previous);
                 }
-                while (plotAreaMouseMoveEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_PlotAreaMouseMoveEventHandler handler2;
-                _DCWGraphEvents_PlotAreaMouseMoveEventHandler plotAreaMouseMoveEvent = this._DCWGraphEvents_PlotAreaMouseMoveEvent;
+                _DCWGraphEvents_PlotAreaMouseMoveEventHandler previous;
+                _DCWGraphEvents_PlotAreaMouseMoveEventHandler current = this._DCWGraphEvents_PlotAreaMouseMoveEvent;
                 do
                 {
-                    handler2 = plotAreaMouseMoveEvent;
-                    _DCWGraphEvents_PlotAreaMouseMoveEventHandler handler3 = (_DCWGraphEvents_PlotAreaMouseMoveEventHandler) Delegate.Remove(handler2, value);
-                    plotAreaMouseMoveEvent = Interlocked.CompareExchange<_DCWGraphEvents_PlotAreaMouseMoveEventHandler>(ref this._DCWGraphEvents_PlotAreaMouseMoveEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_PlotAreaMouseMoveEventHandler updated = (_DCWGraphEvents_PlotAreaMouseMoveEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_PlotAreaMouseMoveEventHandler>(ref this._DCWGraphEvents_PlotAreaMouseMoveEvent, updated, previous);
                 }
-                while (plotAreaMouseMoveEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -1150,27 +1150,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_PlotAreaMouseUpEventHandler handler2;
-                _DCWGraphEvents_PlotAreaMouseUpEventHandler plotAreaMouseUpEvent = this._DCWGraphEvents_PlotAreaMouseUpEvent;
+                _DCWGraphEvents_PlotAreaMouseUpEventHandler previous;
+                _DCWGraphEvents_PlotAreaMouseUpEventHandler current = this._DCWGraphEvents_PlotAreaMouseUpEvent;
                 do
                 {
-                    handler2 = plotAreaMouseUpEvent;
-                    _DCWGraphEvents_PlotAreaMouseUpEventHandler handler3 = (_DCWGraphEvents_PlotAreaMouseUpEventHandler) Delegate.Combine(handler2, value);
-                    plotAreaMouseUpEvent = Interlocked.CompareExchange<_DCWGraphEvents_PlotAreaMouseUpEventHandler>(ref this._DCWGraphEvents_PlotAreaMouseUpEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_PlotAreaMouseUpEventHandler updated = (_DCWGraphEvents_PlotAreaMouseUpEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_PlotAreaMouseUpEventHandler>(ref this._DCWGraphEvents_PlotAreaMouseUpEvent, updated, previous);
                 }
-                while (plotAreaMouseUpEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_PlotAreaMouseUpEventHandler handler2;
-                _DCWGraphEvents_PlotAreaMouseUpEventHandler plotAreaMouseUpEvent = this._DCWGraphEvents_PlotAreaMouseUpEvent;
+                _DCWGraphEvents_PlotAreaMouseUpEventHandler previous;
+                _DCWGraphEvents_PlotAreaMouseUpEventHandler current = this._DCWGraphEvents_PlotAreaMouseUpEvent;
                 do
                 {
-                    handler2 = plotAreaMouseUpEvent;
-                    _DCWGraphEvents_PlotAreaMouseUpEventHandler handler3 = (_DCWGraphEvents_PlotAreaMouseUpEventHandler) Delegate.Remove(handler2, value);
-                    plotAreaMouseUpEvent = Interlocked.CompareExchange<_DCWGraphEvents_PlotAreaMouseUpEventHandler>(ref this._DCWGraphEvents_PlotAreaMouseUpEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_PlotAreaMouseUpEventHandler updated = (_DCWGraphEvents_PlotAreaMouseUpEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_PlotAreaMouseUpEventHandler>(ref this._DCWGraphEvents_PlotAreaMouseUpEvent, updated, previous);
                 }
-                while (plotAreaMouseUpEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -1178,27 +1178,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_AnnotationChangeEventHandler handler2;
-                _DCWGraphEvents_AnnotationChangeEventHandler annotationChangeEvent = this._DCWGraphEvents_AnnotationChangeEvent;
+                _DCWGraphEvents_AnnotationChangeEventHandler previous;
+                _DCWGraphEvents_AnnotationChangeEventHandler current = this._DCWGraphEvents_AnnotationChangeEvent;
                 do
                 {
-                    handler2 = annotationChangeEvent;
-                    _DCWGraphEvents_AnnotationChangeEventHandler handler3 = (_DCWGraphEvents_AnnotationChangeEventHandler) Delegate.Combine(handler2, value);
-                    annotationChangeEvent = Interlocked.CompareExchange<_DCWGraphEvents_AnnotationChangeEventHandler>(ref this._DCWGraphEvents_AnnotationChangeEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_AnnotationChangeEventHandler updated = (_DCWGraphEvents_AnnotationChangeEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_AnnotationChangeEventHandler>(ref this._DCWGraphEvents_AnnotationChangeEvent, updated, previous);
                 }
-                while (annotationChangeEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_AnnotationChangeEventHandler handler2;
-                _DCWGraphEvents_AnnotationChangeEventHandler annotationChangeEvent = this._DCWGraphEvents_AnnotationChangeEvent;
+                _DCWGraphEvents_AnnotationChangeEventHandler previous;
+                _DCWGraphEvents_AnnotationChangeEventHandler current = this._DCWGraphEvents_AnnotationChangeEvent;
                 do
                 {
-                    handler2 = annotationChangeEvent;
-                    _DCWGraphEvents_AnnotationChangeEventHandler handler3 = (_DCWGraphEvents_AnnotationChangeEventHandler) Delegate.Remove(handler2, value);
-                    annotationChangeEvent = Interlocked.CompareExchange<_DCWGraphEvents_AnnotationChangeEventHandler>(ref this._DCWGraphEvents_AnnotationChangeEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_AnnotationChangeEventHandler updated = (_DCWGraphEvents_AnnotationChangeEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_AnnotationChangeEventHandler>(ref this._DCWGraphEvents_AnnotationChangeEvent, updated, previous);
                 }
-                while (annotationChangeEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -1206,27 +1206,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_AnnotationMouseMoveEventHandler handler2;
-                _DCWGraphEvents_AnnotationMouseMoveEventHandler annotationMouseMoveEvent = this._DCWGraphEvents_AnnotationMouseMoveEvent;
+                _DCWGraphEvents_AnnotationMouseMoveEventHandler previous;
+                _DCWGraphEvents_AnnotationMouseMoveEventHandler current = this._DCWGraphEvents_AnnotationMouseMoveEvent;
                 do
                 {
-                    handler2 = annotationMouseMoveEvent;
-                    _DCWGraphEvents_AnnotationMouseMoveEventHandler handler3 = (_DCWGraphEvents_AnnotationMouseMoveEventHandler) Delegate.Combine(handler2, value);
-                    annotationMouseMoveEvent = Interlocked.CompareExchange<_DCWGraphEvents_AnnotationMouseMoveEventHandler>(ref this._DCWGraphEvents_AnnotationMouseMoveEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_AnnotationMouseMoveEventHandler updated = (_DCWGraphEvents_AnnotationMouseMoveEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_AnnotationMouseMoveEventHandler>(ref this._DCWGraphEvents_AnnotationMouseMoveEvent, updated, previous);
                 }
-                while (annotationMouseMoveEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_AnnotationMouseMoveEventHandler handler2;
-                _DCWGraphEvents_AnnotationMouseMoveEventHandler annotationMouseMoveEvent = this._DCWGraphEvents_AnnotationMouseMoveEvent;
+                _DCWGraphEvents_AnnotationMouseMoveEventHandler previous;
+                _DCWGraphEvents_AnnotationMouseMoveEventHandler current = this._DCWGraphEvents_AnnotationMouseMoveEvent;
                 do
                 {
-                    handler2 = annotationMouseMoveEvent;
-                    _DCWGraphEvents_AnnotationMouseMoveEventHandler handler3 = (_DCWGraphEvents_AnnotationMouseMoveEventHandler) Delegate.Remove(handler2, value);
-                    annotationMouseMoveEvent = Interlocked.CompareExchange<_DCWGraphEvents_AnnotationMouseMoveEventHandler>(ref this._DCWGraphEvents_AnnotationMouseMoveEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_AnnotationMouseMoveEventHandler updated = (_DCWGraphEvents_AnnotationMouseMoveEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_AnnotationMouseMoveEventHandler>(ref this._DCWGraphEvents_AnnotationMouseMoveEvent, updated, previous);
                 }
-                while (annotationMouseMoveEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -1234,27 +1234,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_AnnotationMouseUpEventHandler handler2;
-                _DCWGraphEvents_AnnotationMouseUpEventHandler annotationMouseUpEvent = this._DCWGraphEvents_AnnotationMouseUpEvent;
+                _DCWGraphEvents_AnnotationMouseUpEventHandler previous;
+                _DCWGraphEvents_AnnotationMouseUpEventHandler current = this._DCWGraphEvents_AnnotationMouseUpEvent;
                 do
                 {
-                    handler2 = annotationMouseUpEvent;
-                    _DCWGraphEvents_AnnotationMouseUpEventHandler handler3 = (_DCWGraphEvents_AnnotationMouseUpEventHandler) Delegate.Combine(handler2, value);
-                    annotationMouseUpEvent = Interlocked.CompareExchange<_DCWGraphEvents_AnnotationMouseUpEventHandler>(ref this._DCWGraphEvents_AnnotationMouseUpEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_AnnotationMouseUpEventHandler updated = (_DCWGraphEvents_AnnotationMouseUpEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_AnnotationMouseUpEventHandler>(ref this._DCWGraphEvents_AnnotationMouseUpEvent, updated, previous);
                 }
-                while (annotationMouseUpEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_AnnotationMouseUpEventHandler handler2;
-                _DCWGraphEvents_AnnotationMouseUpEventHandler annotationMouseUpEvent = this._DCWGraphEvents_AnnotationMouseUpEvent;
+                _DCWGraphEvents_AnnotationMouseUpEventHandler previous;
+                _DCWGraphEvents_AnnotationMouseUpEventHandler current = this._DCWGraphEvents_AnnotationMouseUpEvent;
                 do
                 {
-                    handler2 = annotationMouseUpEvent;
-                    _DCWGraphEvents_AnnotationMouseUpEventHandler handler3 = (_DCWGraphEvents_AnnotationMouseUpEventHandler) Delegate.Remove(handler2, value);
-                    annotationMouseUpEvent = Interlocked.CompareExchange<_DCWGraphEvents_AnnotationMouseUpEventHandler>(ref this._DCWGraphEvents_AnnotationMouseUpEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_AnnotationMouseUpEventHandler updated = (_DCWGraphEvents_AnnotationMouseUpEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_AnnotationMouseUpEventHandler>(ref this._DCWGraphEvents_AnnotationMouseUpEvent, updated, previous);
                 }
-                while (annotationMouseUpEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -1262,27 +1262,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_AnnotationMouseDownEventHandler handler2;
-                _DCWGraphEvents_AnnotationMouseDownEventHandler annotationMouseDownEvent = this._DCWGraphEvents_AnnotationMouseDownEvent;
+                _DCWGraphEvents_AnnotationMouseDownEventHandler previous;
+                _DCWGraphEvents_AnnotationMouseDownEventHandler current = this._DCWGraphEvents_AnnotationMouseDownEvent;
                 do
                 {
-                    handler2 = annotationMouseDownEvent;
-                    _DCWGraphEvents_AnnotationMouseDownEventHandler handler3 = (_DCWGraphEvents_AnnotationMouseDownEventHandler) Delegate.Combine(handler2, value);
-                    annotationMouseDownEvent = Interlocked.CompareExchange<_DCWGraphEvents_AnnotationMouseDownEventHandler>(ref this._DCWGraphEvents_AnnotationMouseDownEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_AnnotationMouseDownEventHandler updated = (_DCWGraphEvents_AnnotationMouseDownEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_AnnotationMouseDownEventHandler>(ref this._DCWGraphEvents_AnnotationMouseDownEvent, updated, previous);
                 }
-                while (annotationMouseDownEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_AnnotationMouseDownEventHandler handler2;
-                _DCWGraphEvents_AnnotationMouseDownEventHandler annotationMouseDownEvent = this._DCWGraphEvents_AnnotationMouseDownEvent;
+                _DCWGraphEvents_AnnotationMouseDownEventHandler previous;
+                _DCWGraphEvents_AnnotationMouseDownEventHandler current = this._DCWGraphEvents_AnnotationMouseDownEvent;
                 do
                 {
-                    handler2 = annotationMouseDownEvent;
-                    _DCWGraphEvents_AnnotationMouseDownEventHandler handler3 = (_DCWGraphEvents_AnnotationMouseDownEventHandler) Delegate.Remove(handler2, value);
-                    annotationMouseDownEvent = Interlocked.CompareExchange<_DCWGraphEvents_AnnotationMouseDownEventHandler>(ref this._DCWGraphEvents_AnnotationMouseDownEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_AnnotationMouseDownEventHandler updated = (_DCWGraphEvents_AnnotationMouseDownEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_AnnotationMouseDownEventHandler>(ref this._DCWGraphEvents_AnnotationMouseDownEvent, updated, previous);
                 }
-                while (annotationMouseDownEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -1290,27 +1290,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                EventHandler handler2;
-                EventHandler zoomEvent = this._DCWGraphEvents_ZoomEvent;
+                EventHandler previous;
+                EventHandler current = this._DCWGraphEvents_ZoomEvent;
                 do
                 {
-                    handler2 = zoomEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    zoomEvent = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_ZoomEvent, handler3, handler2);
+                    previous = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_ZoomEvent, updated, previous);
                 }
-                while (zoomEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler zoomEvent = this._DCWGraphEvents_ZoomEvent;
+                EventHandler previous;
+                EventHandler current = this._DCWGraphEvents_ZoomEvent;
                 do
                 {
-                    handler2 = zoomEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    zoomEvent = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_ZoomEvent, handler3, handler2);
+                    previous = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_ZoomEvent, updated, previous);
                 }
-                while (zoomEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -1318,27 +1318,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                EventHandler handler2;
-                EventHandler panEvent = this._DCWGraphEvents_PanEvent;
+                EventHandler previous;
+                EventHandler current = this._DCWGraphEvents_PanEvent;
                 do
                 {
-                    handler2 = panEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    panEvent = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_PanEvent, handler3, handler2);
+                    previous = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_PanEvent, updated, previous);
                 }
-                while (panEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler panEvent = this._DCWGraphEvents_PanEvent;
+                EventHandler previous;
+                EventHandler current = this._DCWGraphEvents_PanEvent;
                 do
                 {
-                    handler2 = panEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    panEvent = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_PanEvent, handler3, handler2);
+                    previous = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_PanEvent, updated, previous);
                 }
-                while (panEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -1346,27 +1346,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                EventHandler handler2;
-                EventHandler readyStateChangeEvent = this._DCWGraphEvents_ReadyStateChangeEvent;
+                EventHandler previous;
+                EventHandler current = this._DCWGraphEvents_ReadyStateChangeEvent;
                 do
                 {
-                    handler2 = readyStateChangeEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    readyStateChangeEvent = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_ReadyStateChangeEvent, handler3, handler2);
+                    previous = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_ReadyStateChangeEvent, updated, previous);
                 }
-                while (readyStateChangeEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler readyStateChangeEvent = this._DCWGraphEvents_ReadyStateChangeEvent;
+                EventHandler previous;
+                EventHandler current = this._DCWGraphEvents_ReadyStateChangeEvent;
                 do
                 {
-                    handler2 = readyStateChangeEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    readyStateChangeEvent = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_ReadyStateChangeEvent, handler3, handler2);
+                    previous = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this._DCWGraphEvents_ReadyStateChangeEvent, updated, previous);
                 }
-                while (readyStateChangeEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -1374,27 +1374,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_CWBindingDataUpdatedEventHandler handler2;
-                _DCWGraphEvents_CWBindingDataUpdatedEventHandler cWBindingDataUpdatedEvent = this._DCWGraphEvents_CWBindingDataUpdatedEvent;
+                _DCWGraphEvents_CWBindingDataUpdatedEventHandler previous;
+                _DCWGraphEvents_CWBindingDataUpdatedEventHandler current = this._DCWGraphEvents_CWBindingDataUpdatedEvent;
                 do
                 {
-                    handler2 = cWBindingDataUpdatedEvent;
-                    _DCWGraphEvents_CWBindingDataUpdatedEventHandler handler3 = (_DCWGraphEvents_CWBindingDataUpdatedEventHandler) Delegate.Combine(handler2, value);
-                    cWBindingDataUpdatedEvent = Interlocked.CompareExchange<_DCWGraphEvents_CWBindingDataUpdatedEventHandler>(ref this._DCWGraphEvents_CWBindingDataUpdatedEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_CWBindingDataUpdatedEventHandler updated = (_DCWGraphEvents_CWBindingDataUpdatedEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_CWBindingDataUpdatedEventHandler>(ref this._DCWGraphEvents_CWBindingDataUpdatedEvent, updated, previous);
                 }
-                while (cWBindingDataUpdatedEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_CWBindingDataUpdatedEventHandler handler2;
-                _DCWGraphEvents_CWBindingDataUpdatedEventHandler cWBindingDataUpdatedEvent = this._DCWGraphEvents_CWBindingDataUpdatedEvent;
+                _DCWGraphEvents_CWBindingDataUpdatedEventHandler previous;
+                _DCWGraphEvents_CWBindingDataUpdatedEventHandler current = this._DCWGraphEvents_CWBindingDataUpdatedEvent;
                 do
                 {
-                    handler2 = cWBindingDataUpdatedEvent;
-                    _DCWGraphEvents_CWBindingDataUpdatedEventHandler handler3 = (_DCWGraphEvents_CWBindingDataUpdatedEventHandler) Delegate.Remove(handler2, value);
-                    cWBindingDataUpdatedEvent = Interlocked.CompareExchange<_DCWGraphEvents_CWBindingDataUpdatedEventHandler>(ref this._DCWGraphEvents_CWBindingDataUpdatedEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_CWBindingDataUpdatedEventHandler updated = (_DCWGraphEvents_CWBindingDataUpdatedEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_CWBindingDataUpdatedEventHandler>(ref this._DCWGraphEvents_CWBindingDataUpdatedEvent, updated, previous);
                 }
-                while (cWBindingDataUpdatedEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -1402,27 +1402,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_CWBindingStatusUpdatedEventHandler handler2;
-                _DCWGraphEvents_CWBindingStatusUpdatedEventHandler cWBindingStatusUpdatedEvent = this._DCWGraphEvents_CWBindingStatusUpdatedEvent;
+                _DCWGraphEvents_CWBindingStatusUpdatedEventHandler previous;
+                _DCWGraphEvents_CWBindingStatusUpdatedEventHandler current = this._DCWGraphEvents_CWBindingStatusUpdatedEvent;
                 do
                 {
-                    handler2 = cWBindingStatusUpdatedEvent;
-                    _DCWGraphEvents_CWBindingStatusUpdatedEventHandler handler3 = (_DCWGraphEvents_CWBindingStatusUpdatedEventHandler) Delegate.Combine(handler2, value);
-                    cWBindingStatusUpdatedEvent = Interlocked.CompareExchange<_DCWGraphEvents_CWBindingStatusUpdatedEventHandler>(ref this._DCWGraphEvents_CWBindingStatusUpdatedEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_CWBindingStatusUpdatedEventHandler updated = (_DCWGraphEvents_CWBindingStatusUpdatedEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_CWBindingStatusUpdatedEventHandler>(ref this._DCWGraphEvents_CWBindingStatusUpdatedEvent, updated, previous);
                 }
-                while (cWBindingStatusUpdatedEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_CWBindingStatusUpdatedEventHandler handler2;
-                _DCWGraphEvents_CWBindingStatusUpdatedEventHandler cWBindingStatusUpdatedEvent = this._DCWGraphEvents_CWBindingStatusUpdatedEvent;
+                _DCWGraphEvents_CWBindingStatusUpdatedEventHandler previous;
+                _DCWGraphEvents_CWBindingStatusUpdatedEventHandler current = this._DCWGraphEvents_CWBindingStatusUpdatedEvent;
                 do
                 {
-                    handler2 = cWBindingStatusUpdatedEvent;
-                    _DCWGraphEvents_CWBindingStatusUpdatedEventHandler handler3 = (_DCWGraphEvents_CWBindingStatusUpdatedEventHandler) Delegate.Remove(handler2, value);
-                    cWBindingStatusUpdatedEvent = Interlocked.CompareExchange<_DCWGraphEvents_CWBindingStatusUpdatedEventHandler>(ref this._DCWGraphEvents_CWBindingStatusUpdatedEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_CWBindingStatusUpdatedEventHandler updated = (_DCWGraphEvents_CWBindingStatusUpdatedEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_CWBindingStatusUpdatedEventHandler>(ref this._DCWGraphEvents_CWBindingStatusUpdatedEvent, updated, previous);
                 }
-                while (cWBindingStatusUpdatedEvent != handler2);
+                while (current != previous);
             }
         }
 
@@ -1430,27 +1430,27 @@ namespace AxCWUIControlsLib
         {
             add
             {
-                _DCWGraphEvents_PlotAreaBoundsChangeEventHandler handler2;
-                _DCWGraphEvents_PlotAreaBoundsChangeEventHandler plotAreaBoundsChangeEvent = this._DCWGraphEvents_PlotAreaBoundsChangeEvent;
+                _DCWGraphEvents_PlotAreaBoundsChangeEventHandler previous;
+                _DCWGraphEvents_PlotAreaBoundsChangeEventHandler current = this._DCWGraphEvents_PlotAreaBoundsChangeEvent;
                 do
                 {
-                    handler2 = plotAreaBoundsChangeEvent;
-                    _DCWGraphEvents_PlotAreaBoundsChangeEventHandler handler3 = (_DCWGraphEvents_PlotAreaBoundsChangeEventHandler) Delegate.Combine(handler2, value);
-                    plotAreaBoundsChangeEvent = Interlocked.CompareExchange<_DCWGraphEvents_PlotAreaBoundsChangeEventHandler>(ref this._DCWGraphEvents_PlotAreaBoundsChangeEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_PlotAreaBoundsChangeEventHandler updated = (_DCWGraphEvents_PlotAreaBoundsChangeEventHandler) Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_PlotAreaBoundsChangeEventHandler>(ref this._DCWGraphEvents_PlotAreaBoundsChangeEvent, updated, previous);
                 }
-                while (plotAreaBoundsChangeEvent != handler2);
+                while (current != previous);
             }
             remove
             {
-                _DCWGraphEvents_PlotAreaBoundsChangeEventHandler handler2;
-                _DCWGraphEvents_PlotAreaBoundsChangeEventHandler plotAreaBoundsChangeEvent = this._DCWGraphEvents_PlotAreaBoundsChangeEvent;
+                _DCWGraphEvents_PlotAreaBoundsChangeEventHandler previous;
+                _DCWGraphEvents_PlotAreaBoundsChangeEventHandler current = this._DCWGraphEvents_PlotAreaBoundsChangeEvent;
                 do
                 {
-                    handler2 = plotAreaBoundsChangeEvent;
-                    _DCWGraphEvents_PlotAreaBoundsChangeEventHandler handler3 = (_DCWGraphEvents_PlotAreaBoundsChangeEventHandler) Delegate.Remove(handler2, value);
-                    plotAreaBoundsChangeEvent = Interlocked.CompareExchange<_DCWGraphEvents_PlotAreaBoundsChangeEventHandler>(ref this._DCWGraphEvents_PlotAreaBoundsChangeEvent, handler3, handler2);
+                    previous = current;
+                    _DCWGraphEvents_PlotAreaBoundsChangeEventHandler updated = (_DCWGraphEvents_PlotAreaBoundsChangeEventHandler) Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<_DCWGraphEvents_PlotAreaBoundsChangeEventHandler>(ref this._DCWGraphEvents_PlotAreaBoundsChangeEvent, updated, previous);
                 }
-                while (plotAreaBoundsChangeEvent != handler2);
+                while (current != previous);
             }
         }
 

@@ -531,27 +531,27 @@ namespace AxCWUIControlsLib
 		{
 			add
 			{
-				_DCWSlideEvents_PointerValueChangedEventHandler _DCWSlideEvents_PointerValueChangedEventHandler = pointerValueChanged;
-				_DCWSlideEvents_PointerValueChangedEventHandler _DCWSlideEvents_PointerValueChangedEventHandler2;
+				_DCWSlideEvents_PointerValueChangedEventHandler current = pointerValueChanged;
+				_DCWSlideEvents_PointerValueChangedEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_PointerValueChangedEventHandler2 = _DCWSlideEvents_PointerValueChangedEventHandler;
-					_DCWSlideEvents_PointerValueChangedEventHandler _DCWSlideEvents_PointerValueChangedEventHandler3 = (_DCWSlideEvents_PointerValueChangedEventHandler)(object)Delegate.Combine(_DCWSlideEvents_PointerValueChangedEventHandler2, value);
-					_DCWSlideEvents_PointerValueChangedEventHandler = Interlocked.CompareExchange(ref pointerValueChanged, _DCWSlideEvents_PointerValueChangedEventHandler3, _DCWSlideEvents_PointerValueChangedEventHandler2);
+					previous = current;
+					_DCWSlideEvents_PointerValueChangedEventHandler updated = (_DCWSlideEvents_PointerValueChangedEventHandler)Delegate.Combine(previous, value);
+					current = Interlocked.CompareExchange(ref pointerValueChanged, updated, previous);
 				}
-				while (_DCWSlideEvents_PointerValueChangedEventHandler != _DCWSlideEvents_PointerValueChangedEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				_DCWSlideEvents_PointerValueChangedEventHandler _DCWSlideEvents_PointerValueChangedEventHandler = pointerValueChanged;
-				_DCWSlideEvents_PointerValueChangedEventHandler _DCWSlideEvents_PointerValueChangedEventHandler2;
+				_DCWSlideEvents_PointerValueChangedEventHandler current = pointerValueChanged;
+				_DCWSlideEvents_PointerValueChangedEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_PointerValueChangedEventHandler2 = _DCWSlideEvents_PointerValueChangedEventHandler;
-					_DCWSlideEvents_PointerValueChangedEventHandler _DCWSlideEvents_PointerValueChangedEventHandler3 = (_DCWSlideEvents_PointerValueChangedEventHandler)(object)Delegate.Remove(_DCWSlideEvents_PointerValueChangedEventHandler2, value);
-					_DCWSlideEvents_PointerValueChangedEventHandler = Interlocked.CompareExchange(ref pointerValueChanged, _DCWSlideEvents_PointerValueChangedEventHandler3, _DCWSlideEvents_PointerValueChangedEventHandler2);
+					previous = current;
+					_DCWSlideEvents_PointerValueChangedEventHandler updated = (_DCWSlideEvents_PointerValueChangedEventHandler)Delegate.Remove(previous, value);
+					current = Interlocked.CompareExchange(ref pointerValueChanged, updated, previous);
 				}
-				while (_DCWSlideEvents_PointerValueChangedEventHandler != _DCWSlideEvents_PointerValueChangedEventHandler2);
+				while (current != previous);
 			}
 		}
 
@@ -559,27 +559,27 @@ namespace AxCWUIControlsLib
 		{
 			add
 			{
-				EventHandler eventHandler = clickEvent;
-				EventHandler eventHandler2;
+				EventHandler current = clickEvent;
+				EventHandler previous;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler eventHandler3 = (EventHandler)(object)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref clickEvent, eventHandler3, eventHandler2);
+					previous = current;
+					EventHandler updated = (EventHandler)Delegate.Combine(previous, value);
+					current = Interlocked.CompareExchange(ref clickEvent, updated, previous);
 				}
-				while (eventHandler != eventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				EventHandler eventHandler = clickEvent;
-				EventHandler eventHandler2;
+				EventHandler current = clickEvent;
+				EventHandler previous;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler eventHandler3 = (EventHandler)(object)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref clickEvent, eventHandler3, eventHandler2);
+					previous = current;
+					EventHandler updated = (EventHandler)Delegate.Remove(previous, value);
+					current = Interlocked.CompareExchange(ref clickEvent, updated, previous);
 				}
-				while (eventHandler != eventHandler2);
+				while (current != previous);
 			}
 		}
 
@@ -587,27 +587,27 @@ namespace AxCWUIControlsLib
 		{
 			add
 			{
-				EventHandler eventHandler = dblClick;
-				EventHandler eventHandler2;
+				EventHandler current = dblClick;
+				EventHandler previous;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler eventHandler3 = (EventHandler)(object)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref dblClick, eventHandler3, eventHandler2);
+					previous = current;
+					EventHandler updated = (EventHandler)Delegate.Combine(previous, value);
+					current = Interlocked.CompareExchange(ref dblClick, updated, previous);
 				}
-				while (eventHandler != eventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				EventHandler eventHandler = dblClick;
-				EventHandler eventHandler2;
+				EventHandler current = dblClick;
+				EventHandler previous;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler eventHandler3 = (EventHandler)(object)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref dblClick, eventHandler3, eventHandler2);
+					previous = current;
+					EventHandler updated = (EventHandler)Delegate.Remove(previous, value);
+					current = Interlocked.CompareExchange(ref dblClick, updated, previous);
 				}
-				while (eventHandler != eventHandler2);
+				while (current != previous);
 			}
 		}
 
@@ -615,27 +615,27 @@ namespace AxCWUIControlsLib
 		{
 			add
 			{
-				_DCWSlideEvents_KeyDownEventHandler _DCWSlideEvents_KeyDownEventHandler = keyDownEvent;
-				_DCWSlideEvents_KeyDownEventHandler _DCWSlideEvents_KeyDownEventHandler2;
+				_DCWSlideEvents_KeyDownEventHandler current = keyDownEvent;
+				_DCWSlideEvents_KeyDownEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_KeyDownEventHandler2 = _DCWSlideEvents_KeyDownEventHandler;
-					_DCWSlideEvents_KeyDownEventHandler _DCWSlideEvents_KeyDownEventHandler3 = (_DCWSlideEvents_KeyDownEventHandler)(object)Delegate.Combine(_DCWSlideEvents_KeyDownEventHandler2, value);
-					_DCWSlideEvents_KeyDownEventHandler = Interlocked.CompareExchange(ref keyDownEvent, _DCWSlideEvents_KeyDownEventHandler3, _DCWSlideEvents_KeyDownEventHandler2);
+					previous = current;
+					_DCWSlideEvents_KeyDownEventHandler updated = (_DCWSlideEvents_KeyDownEventHandler)Delegate.Combine(previous, value);
+					current = Interlocked.CompareExchange(ref keyDownEvent, updated, previous);
 				}
-				while (_DCWSlideEvents_KeyDownEventHandler != _DCWSlideEvents_KeyDownEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				_DCWSlideEvents_KeyDownEventHandler _DCWSlideEvents_KeyDownEventHandler = keyDownEvent;
-				_DCWSlideEvents_KeyDownEventHandler _DCWSlideEvents_KeyDownEventHandler2;
+				_DCWSlideEvents_KeyDownEventHandler current = keyDownEvent;
+				_DCWSlideEvents_KeyDownEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_KeyDownEventHandler2 = _DCWSlideEvents_KeyDownEventHandler;
-					_DCWSlideEvents_KeyDownEventHandler _DCWSlideEvents_KeyDownEventHandler3 = (_DCWSlideEvents_KeyDownEventHandler)(object)Delegate.Remove(_DCWSlideEvents_KeyDownEventHandler2, value);
-					_DCWSlideEvents_KeyDownEventHandler = Interlocked.CompareExchange(ref keyDownEvent, _DCWSlideEvents_KeyDownEventHandler3, _DCWSlideEvents_KeyDownEventHandler2);
+					previous = current;
+					_DCWSlideEvents_KeyDownEventHandler updated = (_DCWSlideEvents_KeyDownEventHandler)Delegate.Remove(previous, value);
+					current = Interlocked.CompareExchange(ref keyDownEvent, updated, previous);
 				}
-				while (_DCWSlideEvents_KeyDownEventHandler != _DCWSlideEvents_KeyDownEventHandler2);
+				while (current != previous);
 			}
 		}
 
@@ -643,27 +643,27 @@ namespace AxCWUIControlsLib
 		{
 			add
 			{
-				EventHandler eventHandler = readyStateChange;
-				EventHandler eventHandler2;
+				EventHandler current = readyStateChange;
+				EventHandler previous;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler eventHandler3 = (EventHandler)(object)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref readyStateChange, eventHandler3, eventHandler2);
+					previous = current;
+					EventHandler updated = (EventHandler)Delegate.Combine(previous, value);
+					current = Interlocked.CompareExchange(ref readyStateChange, updated, previous);
 				}
-				while (eventHandler != eventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				EventHandler eventHandler = readyStateChange;
-				EventHandler eventHandler2;
+				EventHandler current = readyStateChange;
+				EventHandler previous;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler eventHandler3 = (EventHandler)(object)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange(ref readyStateChange, eventHandler3, eventHandler2);
+					previous = current;
+					EventHandler updated = (EventHandler)Delegate.Remove(previous, value);
+					current = Interlocked.CompareExchange(ref readyStateChange, updated, previous);
 				}
-				while (eventHandler != eventHandler2);
+				while (current != previous);
 			}
 		}
 
@@ -671,27 +671,27 @@ namespace AxCWUIControlsLib
 		{
 			add
 			{
-				_DCWSlideEvents_KeyPressEventHandler _DCWSlideEvents_KeyPressEventHandler = keyPressEvent;
-				_DCWSlideEvents_KeyPressEventHandler _DCWSlideEvents_KeyPressEventHandler2;
+				_DCWSlideEvents_KeyPressEventHandler current = keyPressEvent;
+				_DCWSlideEvents_KeyPressEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_KeyPressEventHandler2 = _DCWSlideEvents_KeyPressEventHandler;
-					_DCWSlideEvents_KeyPressEventHandler _DCWSlideEvents_KeyPressEventHandler3 = (_DCWSlideEvents_KeyPressEventHandler)(object)Delegate.Combine(_DCWSlideEvents_KeyPressEventHandler2, value);
-					_DCWSlideEvents_KeyPressEventHandler = Interlocked.CompareExchange(ref keyPressEvent, _DCWSlideEvents_KeyPressEventHandler3, _DCWSlideEvents_KeyPressEventHandler2);
+					previous = current;
+					_DCWSlideEvents_KeyPressEventHandler updated = (_DCWSlideEvents_KeyPressEventHandler)Delegate.Combine(previous, value);
+					current = Interlocked.CompareExchange(ref keyPressEvent, updated, previous);
 				}
-				while (_DCWSlideEvents_KeyPressEventHandler != _DCWSlideEvents_KeyPressEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				_DCWSlideEvents_KeyPressEventHandler _DCWSlideEvents_KeyPressEventHandler = keyPressEvent;
-				_DCWSlideEvents_KeyPressEventHandler _DCWSlideEvents_KeyPressEventHandler2;
+				_DCWSlideEvents_KeyPressEventHandler current = keyPressEvent;
+				_DCWSlideEvents_KeyPressEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_KeyPressEventHandler2 = _DCWSlideEvents_KeyPressEventHandler;
-					_DCWSlideEvents_KeyPressEventHandler _DCWSlideEvents_KeyPressEventHandler3 = (_DCWSlideEvents_KeyPressEventHandler)(object)Delegate.Remove(_DCWSlideEvents_KeyPressEventHandler2, value);
-					_DCWSlideEvents_KeyPressEventHandler = Interlocked.CompareExchange(ref keyPressEvent, _DCWSlideEvents_KeyPressEventHandler3, _DCWSlideEvents_KeyPressEventHandler2);
+					previous = current;
+					_DCWSlideEvents_KeyPressEventHandler updated = (_DCWSlideEvents_KeyPressEventHandler)Delegate.Remove(previous, value);
+					current = Interlocked.CompareExchange(ref keyPressEvent, updated, previous);
 				}
-				while (_DCWSlideEvents_KeyPressEventHandler != _DCWSlideEvents_KeyPressEventHandler2);
+				while (current != previous);
 			}
 		}
 
@@ -699,27 +699,27 @@ namespace AxCWUIControlsLib
 		{
 			add
 			{
-				_DCWSlideEvents_KeyUpEventHandler _DCWSlideEvents_KeyUpEventHandler = keyUpEvent;
-				_DCWSlideEvents_KeyUpEventHandler _DCWSlideEvents_KeyUpEventHandler2;
+				_DCWSlideEvents_KeyUpEventHandler current = keyUpEvent;
+				_DCWSlideEvents_KeyUpEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_KeyUpEventHandler2 = _DCWSlideEvents_KeyUpEventHandler;
-					_DCWSlideEvents_KeyUpEventHandler _DCWSlideEvents_KeyUpEventHandler3 = (_DCWSlideEvents_KeyUpEventHandler)(object)Delegate.Combine(_DCWSlideEvents_KeyUpEventHandler2, value);
-					_DCWSlideEvents_KeyUpEventHandler = Interlocked.CompareExchange(ref keyUpEvent, _DCWSlideEvents_KeyUpEventHandler3, _DCWSlideEvents_KeyUpEventHandler2);
+					previous = current;
+					_DCWSlideEvents_KeyUpEventHandler updated = (_DCWSlideEvents_KeyUpEventHandler)Delegate.Combine(previous, value);
+					current = Interlocked.CompareExchange(ref keyUpEvent, updated, previous);
 				}
-				while (_DCWSlideEvents_KeyUpEventHandler != _DCWSlideEvents_KeyUpEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				_DCWSlideEvents_KeyUpEventHandler _DCWSlideEvents_KeyUpEventHandler = keyUpEvent;
-				_DCWSlideEvents_KeyUpEventHandler _DCWSlideEvents_KeyUpEventHandler2;
+				_DCWSlideEvents_KeyUpEventHandler current = keyUpEvent;
+				_DCWSlideEvents_KeyUpEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_KeyUpEventHandler2 = _DCWSlideEvents_KeyUpEventHandler;
-					_DCWSlideEvents_KeyUpEventHandler _DCWSlideEvents_KeyUpEventHandler3 = (_DCWSlideEvents_KeyUpEventHandler)(object)Delegate.Remove(_DCWSlideEvents_KeyUpEventHandler2, value);
-					_DCWSlideEvents_KeyUpEventHandler = Interlocked.CompareExchange(ref keyUpEvent, _DCWSlideEvents_KeyUpEventHandler3, _DCWSlideEvents_KeyUpEventHandler2);
+					previous = current;
+					_DCWSlideEvents_KeyUpEventHandler updated = (_DCWSlideEvents_KeyUpEventHandler)Delegate.Remove(previous, value);
+					current = Interlocked.CompareExchange(ref keyUpEvent, updated, previous);
 				}
-				while (_DCWSlideEvents_KeyUpEventHandler != _DCWSlideEvents_KeyUpEventHandler2);
+				while (current != previous);
 			}
 		}
 
@@ -727,27 +727,27 @@ namespace AxCWUIControlsLib
 		{
 			add
 			{
-				_DCWSlideEvents_MouseDownEventHandler _DCWSlideEvents_MouseDownEventHandler = mouseDownEvent;
-				_DCWSlideEvents_MouseDownEventHandler _DCWSlideEvents_MouseDownEventHandler2;
+				_DCWSlideEvents_MouseDownEventHandler current = mouseDownEvent;
+				_DCWSlideEvents_MouseDownEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_MouseDownEventHandler2 = _DCWSlideEvents_MouseDownEventHandler;
-					_DCWSlideEvents_MouseDownEventHandler _DCWSlideEvents_MouseDownEventHandler3 = (_DCWSlideEvents_MouseDownEventHandler)(object)Delegate.Combine(_DCWSlideEvents_MouseDownEventHandler2, value);
-					_DCWSlideEvents_MouseDownEventHandler = Interlocked.CompareExchange(ref mouseDownEvent, _DCWSlideEvents_MouseDownEventHandler3, _DCWSlideEvents_MouseDownEventHandler2);
+					previous = current;
+					_DCWSlideEvents_MouseDownEventHandler updated = (_DCWSlideEvents_MouseDownEventHandler)Delegate.Combine(previous, value);
+					current = Interlocked.CompareExchange(ref mouseDownEvent, updated, previous);
 				}
-				while (_DCWSlideEvents_MouseDownEventHandler != _DCWSlideEvents_MouseDownEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				_DCWSlideEvents_MouseDownEventHandler _DCWSlideEvents_MouseDownEventHandler = mouseDownEvent;
-				_DCWSlideEvents_MouseDownEventHandler _DCWSlideEvents_MouseDownEventHandler2;
+				_DCWSlideEvents_MouseDownEventHandler current = mouseDownEvent;
+				_DCWSlideEvents_MouseDownEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_MouseDownEventHandler2 = _DCWSlideEvents_MouseDownEventHandler;
-					_DCWSlideEvents_MouseDownEventHandler _DCWSlideEvents_MouseDownEventHandler3 = (_DCWSlideEvents_MouseDownEventHandler)(object)Delegate.Remove(_DCWSlideEvents_MouseDownEventHandler2, value);
-					_DCWSlideEvents_MouseDownEventHandler = Interlocked.CompareExchange(ref mouseDownEvent, _DCWSlideEvents_MouseDownEventHandler3, _DCWSlideEvents_MouseDownEventHandler2);
+					previous = current;
+					_DCWSlideEvents_MouseDownEventHandler updated = (_DCWSlideEvents_MouseDownEventHandler)Delegate.Remove(previous, value);
+					current = Interlocked.CompareExchange(ref mouseDownEvent, updated, previous);
 				}
-				while (_DCWSlideEvents_MouseDownEventHandler != _DCWSlideEvents_MouseDownEventHandler2);
+				while (current != previous);
 			}
 		}
 
@@ -755,27 +755,27 @@ namespace AxCWUIControlsLib
 		{
 			add
 			{
-				_DCWSlideEvents_MouseMoveEventHandler _DCWSlideEvents_MouseMoveEventHandler = mouseMoveEvent;
-				_DCWSlideEvents_MouseMoveEventHandler _DCWSlideEvents_MouseMoveEventHandler2;
+				_DCWSlideEvents_MouseMoveEventHandler current = mouseMoveEvent;
+				_DCWSlideEvents_MouseMoveEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_MouseMoveEventHandler2 = _DCWSlideEvents_MouseMoveEventHandler;
-					_DCWSlideEvents_MouseMoveEventHandler _DCWSlideEvents_MouseMoveEventHandler3 = (_DCWSlideEvents_MouseMoveEventHandler)(object)Delegate.Combine(_DCWSlideEvents_MouseMoveEventHandler2, value);
-					_DCWSlideEvents_MouseMoveEventHandler = Interlocked.CompareExchange(ref mouseMoveEvent, _DCWSlideEvents_MouseMoveEventHandler3, _DCWSlideEvents_MouseMoveEventHandler2);
+					previous = current;
+					_DCWSlideEvents_MouseMoveEventHandler updated = (_DCWSlideEvents_MouseMoveEventHandler)Delegate.Combine(previous, value);
+					current = Interlocked.CompareExchange(ref mouseMoveEvent, updated, previous);
 				}
-				while (_DCWSlideEvents_MouseMoveEventHandler != _DCWSlideEvents_MouseMoveEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				_DCWSlideEvents_MouseMoveEventHandler _DCWSlideEvents_MouseMoveEventHandler = mouseMoveEvent;
-				_DCWSlideEvents_MouseMoveEventHandler _DCWSlideEvents_MouseMoveEventHandler2;
+				_DCWSlideEvents_MouseMoveEventHandler current = mouseMoveEvent;
+				_DCWSlideEvents_MouseMoveEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_MouseMoveEventHandler2 = _DCWSlideEvents_MouseMoveEventHandler;
-					_DCWSlideEvents_MouseMoveEventHandler _DCWSlideEvents_MouseMoveEventHandler3 = (_DCWSlideEvents_MouseMoveEventHandler)(object)Delegate.Remove(_DCWSlideEvents_MouseMoveEventHandler2, value);
-					_DCWSlideEvents_MouseMoveEventHandler = Interlocked.CompareExchange(ref mouseMoveEvent, _DCWSlideEvents_MouseMoveEventHandler3, _DCWSlideEvents_MouseMoveEventHandler2);
+					previous = current;
+					_DCWSlideEvents_MouseMoveEventHandler updated = (_DCWSlideEvents_MouseMoveEventHandler)Delegate.Remove(previous, value);
+					current = Interlocked.CompareExchange(ref mouseMoveEvent, updated, previous);
 				}
-				while (_DCWSlideEvents_MouseMoveEventHandler != _DCWSlideEvents_MouseMoveEventHandler2);
+				while (current != previous);
 			}
 		}
 
@@ -783,27 +783,27 @@ namespace AxCWUIControlsLib
 		{
 			add
 			{
-				_DCWSlideEvents_MouseUpEventHandler _DCWSlideEvents_MouseUpEventHandler = mouseUpEvent;
-				_DCWSlideEvents_MouseUpEventHandler _DCWSlideEvents_MouseUpEventHandler2;
+				_DCWSlideEvents_MouseUpEventHandler current = mouseUpEvent;
+				_DCWSlideEvents_MouseUpEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_MouseUpEventHandler2 = _DCWSlideEvents_MouseUpEventHandler;
-					_DCWSlideEvents_MouseUpEventHandler _DCWSlideEvents_MouseUpEventHandler3 = (_DCWSlideEvents_MouseUpEventHandler)(object)Delegate.Combine(_DCWSlideEvents_MouseUpEventHandler2, value);
-					_DCWSlideEvents_MouseUpEventHandler = Interlocked.CompareExchange(ref mouseUpEvent, _DCWSlideEvents_MouseUpEventHandler3, _DCWSlideEvents_MouseUpEventHandler2);
+					previous = current;
+					_DCWSlideEvents_MouseUpEventHandler updated = (_DCWSlideEvents_MouseUpEventHandler)Delegate.Combine(previous, value);
+					current = Interlocked.CompareExchange(ref mouseUpEvent, updated, previous);
 				}
-				while (_DCWSlideEvents_MouseUpEventHandler != _DCWSlideEvents_MouseUpEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				_DCWSlideEvents_MouseUpEventHandler _DCWSlideEvents_MouseUpEventHandler = mouseUpEvent;
-				_DCWSlideEvents_MouseUpEventHandler _DCWSlideEvents_MouseUpEventHandler2;
+				_DCWSlideEvents_MouseUpEventHandler current = mouseUpEvent;
+				_DCWSlideEvents_MouseUpEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_MouseUpEventHandler2 = _DCWSlideEvents_MouseUpEventHandler;
-					_DCWSlideEvents_MouseUpEventHandler _DCWSlideEvents_MouseUpEventHandler3 = (_DCWSlideEvents_MouseUpEventHandler)(object)Delegate.Remove(_DCWSlideEvents_MouseUpEventHandler2, value);
-					_DCWSlideEvents_MouseUpEventHandler = Interlocked.CompareExchange(ref mouseUpEvent, _DCWSlideEvents_MouseUpEventHandler3, _DCWSlideEvents_MouseUpEventHandler2);
+					previous = current;
+					_DCWSlideEvents_MouseUpEventHandler updated = (_DCWSlideEvents_MouseUpEventHandler)Delegate.Remove(previous, value);
+					current = Interlocked.CompareExchange(ref mouseUpEvent, updated, previous);
 				}
-				while (_DCWSlideEvents_MouseUpEventHandler != _DCWSlideEvents_MouseUpEventHandler2);
+				while (current != previous);
 			}
 		}
 
@@ -811,27 +811,27 @@ namespace AxCWUIControlsLib
 		{
 			add
 			{
-				_DCWSlideEvents_PointerValueCommittedEventHandler _DCWSlideEvents_PointerValueCommittedEventHandler = pointerValueCommitted;
-				_DCWSlideEvents_PointerValueCommittedEventHandler _DCWSlideEvents_PointerValueCommittedEventHandler2;
+				_DCWSlideEvents_PointerValueCommittedEventHandler current = pointerValueCommitted;
+				_DCWSlideEvents_PointerValueCommittedEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_PointerValueCommittedEventHandler2 = _DCWSlideEvents_PointerValueCommittedEventHandler;
-					_DCWSlideEvents_PointerValueCommittedEventHandler _DCWSlideEvents_PointerValueCommittedEventHandler3 = (_DCWSlideEvents_PointerValueCommittedEventHandler)(object)Delegate.Combine(_DCWSlideEvents_PointerValueCommittedEventHandler2, value);
-					_DCWSlideEvents_PointerValueCommittedEventHandler = Interlocked.CompareExchange(ref pointerValueCommitted, _DCWSlideEvents_PointerValueCommittedEventHandler3, _DCWSlideEvents_PointerValueCommittedEventHandler2);
+					previous = current;
+					_DCWSlideEvents_PointerValueCommittedEventHandler updated = (_DCWSlideEvents_PointerValueCommittedEventHandler)Delegate.Combine(previous, value);
+					current = Interlocked.CompareExchange(ref pointerValueCommitted, updated, previous);
 				}
-				while (_DCWSlideEvents_PointerValueCommittedEventHandler != _DCWSlideEvents_PointerValueCommittedEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				_DCWSlideEvents_PointerValueCommittedEventHandler _DCWSlideEvents_PointerValueCommittedEventHandler = pointerValueCommitted;
-				_DCWSlideEvents_PointerValueCommittedEventHandler _DCWSlideEvents_PointerValueCommittedEventHandler2;
+				_DCWSlideEvents_PointerValueCommittedEventHandler current = pointerValueCommitted;
+				_DCWSlideEvents_PointerValueCommittedEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_PointerValueCommittedEventHandler2 = _DCWSlideEvents_PointerValueCommittedEventHandler;
-					_DCWSlideEvents_PointerValueCommittedEventHandler _DCWSlideEvents_PointerValueCommittedEventHandler3 = (_DCWSlideEvents_PointerValueCommittedEventHandler)(object)Delegate.Remove(_DCWSlideEvents_PointerValueCommittedEventHandler2, value);
-					_DCWSlideEvents_PointerValueCommittedEventHandler = Interlocked.CompareExchange(ref pointerValueCommitted, _DCWSlideEvents_PointerValueCommittedEventHandler3, _DCWSlideEvents_PointerValueCommittedEventHandler2);
+					previous = current;
+					_DCWSlideEvents_PointerValueCommittedEventHandler updated = (_DCWSlideEvents_PointerValueCommittedEventHandler)Delegate.Remove(previous, value);
+					current = Interlocked.CompareExchange(ref pointerValueCommitted, updated, previous);
 				}
-				while (_DCWSlideEvents_PointerValueCommittedEventHandler != _DCWSlideEvents_PointerValueCommittedEventHandler2);
+				while (current != previous);
 			}
 		}
 
@@ -839,27 +839,27 @@ namespace AxCWUIControlsLib
 		{
 			add
 			{
-				_DCWSlideEvents_CWBindingDataUpdatedEventHandler _DCWSlideEvents_CWBindingDataUpdatedEventHandler = cwBindingDataUpdated;
-				_DCWSlideEvents_CWBindingDataUpdatedEventHandler _DCWSlideEvents_CWBindingDataUpdatedEventHandler2;
+				_DCWSlideEvents_CWBindingDataUpdatedEventHandler current = cwBindingDataUpdated;
+				_DCWSlideEvents_CWBindingDataUpdatedEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_CWBindingDataUpdatedEventHandler2 = _DCWSlideEvents_CWBindingDataUpdatedEventHandler;
-					_DCWSlideEvents_CWBindingDataUpdatedEventHandler _DCWSlideEvents_CWBindingDataUpdatedEventHandler3 = (_DCWSlideEvents_CWBindingDataUpdatedEventHandler)(object)Delegate.Combine(_DCWSlideEvents_CWBindingDataUpdatedEventHandler2, value);
-					_DCWSlideEvents_CWBindingDataUpdatedEventHandler = Interlocked.CompareExchange(ref cwBindingDataUpdated, _DCWSlideEvents_CWBindingDataUpdatedEventHandler3, _DCWSlideEvents_CWBindingDataUpdatedEventHandler2);
+					previous = current;
+					_DCWSlideEvents_CWBindingDataUpdatedEventHandler updated = (_DCWSlideEvents_CWBindingDataUpdatedEventHandler)Delegate.Combine(previous, value);
+					current = Interlocked.CompareExchange(ref cwBindingDataUpdated, updated, previous);
 				}
-				while (_DCWSlideEvents_CWBindingDataUpdatedEventHandler != _DCWSlideEvents_CWBindingDataUpdatedEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				_DCWSlideEvents_CWBindingDataUpdatedEventHandler _DCWSlideEvents_CWBindingDataUpdatedEventHandler = cwBindingDataUpdated;
-				_DCWSlideEvents_CWBindingDataUpdatedEventHandler _DCWSlideEvents_CWBindingDataUpdatedEventHandler2;
+				_DCWSlideEvents_CWBindingDataUpdatedEventHandler current = cwBindingDataUpdated;
+				_DCWSlideEvents_CWBindingDataUpdatedEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_CWBindingDataUpdatedEventHandler2 = _DCWSlideEvents_CWBindingDataUpdatedEventHandler;
-					_DCWSlideEvents_CWBindingDataUpdatedEventHandler _DCWSlideEvents_CWBindingDataUpdatedEventHandler3 = (_DCWSlideEvents_CWBindingDataUpdatedEventHandler)(object)Delegate.Remove(_DCWSlideEvents_CWBindingDataUpdatedEventHandler2, value);
-					_DCWSlideEvents_CWBindingDataUpdatedEventHandler = Interlocked.CompareExchange(ref cwBindingDataUpdated, _DCWSlideEvents_CWBindingDataUpdatedEventHandler3, _DCWSlideEvents_CWBindingDataUpdatedEventHandler2);
+					previous = current;
+					_DCWSlideEvents_CWBindingDataUpdatedEventHandler updated = (_DCWSlideEvents_CWBindingDataUpdatedEventHandler)Delegate.Remove(previous, value);
+					current = Interlocked.CompareExchange(ref cwBindingDataUpdated, updated, previous);
 				}
-				while (_DCWSlideEvents_CWBindingDataUpdatedEventHandler != _DCWSlideEvents_CWBindingDataUpdatedEventHandler2);
+				while (current != previous);
 			}
 		}
 
@@ -867,27 +867,27 @@ namespace AxCWUIControlsLib
 		{
 			add
 			{
-				_DCWSlideEvents_CWBindingStatusUpdatedEventHandler _DCWSlideEvents_CWBindingStatusUpdatedEventHandler = cwBindingStatusUpdated;
-				_DCWSlideEvents_CWBindingStatusUpdatedEventHandler _DCWSlideEvents_CWBindingStatusUpdatedEventHandler2;
+				_DCWSlideEvents_CWBindingStatusUpdatedEventHandler current = cwBindingStatusUpdated;
+				_DCWSlideEvents_CWBindingStatusUpdatedEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_CWBindingStatusUpdatedEventHandler2 = _DCWSlideEvents_CWBindingStatusUpdatedEventHandler;
-					_DCWSlideEvents_CWBindingStatusUpdatedEventHandler _DCWSlideEvents_CWBindingStatusUpdatedEventHandler3 = (_DCWSlideEvents_CWBindingStatusUpdatedEventHandler)(object)Delegate.Combine(_DCWSlideEvents_CWBindingStatusUpdatedEventHandler2, value);
-					_DCWSlideEvents_CWBindingStatusUpdatedEventHandler = Interlocked.CompareExchange(ref cwBindingStatusUpdated, _DCWSlideEvents_CWBindingStatusUpdatedEventHandler3, _DCWSlideEvents_CWBindingStatusUpdatedEventHandler2);
+					previous = current;
+					_DCWSlideEvents_CWBindingStatusUpdatedEventHandler updated = (_DCWSlideEvents_CWBindingStatusUpdatedEventHandler)Delegate.Combine(previous, value);
+					current = Interlocked.CompareExchange(ref cwBindingStatusUpdated, updated, previous);
 				}
-				while (_DCWSlideEvents_CWBindingStatusUpdatedEventHandler != _DCWSlideEvents_CWBindingStatusUpdatedEventHandler2);
+				while (current != previous);
 			}
 			remove
 			{
-				_DCWSlideEvents_CWBindingStatusUpdatedEventHandler _DCWSlideEvents_CWBindingStatusUpdatedEventHandler = cwBindingStatusUpdated;
-				_DCWSlideEvents_CWBindingStatusUpdatedEventHandler _DCWSlideEvents_CWBindingStatusUpdatedEventHandler2;
+				_DCWSlideEvents_CWBindingStatusUpdatedEventHandler current = cwBindingStatusUpdated;
+				_DCWSlideEvents_CWBindingStatusUpdatedEventHandler previous;
 				do
 				{
-					_DCWSlideEvents_CWBindingStatusUpdatedEventHandler2 = _DCWSlideEvents_CWBindingStatusUpdatedEventHandler;
-					_DCWSlideEvents_CWBindingStatusUpdatedEventHandler _DCWSlideEvents_CWBindingStatusUpdatedEventHandler3 = (_DCWSlideEvents_CWBindingStatusUpdatedEventHandler)(object)Delegate.Remove(_DCWSlideEvents_CWBindingStatusUpdatedEventHandler2, value);
-					_DCWSlideEvents_CWBindingStatusUpdatedEventHandler = Interlocked.CompareExchange(ref cwBindingStatusUpdated, _DCWSlideEvents_CWBindingStatusUpdatedEventHandler3, _DCWSlideEvents_CWBindingStatusUpdatedEventHandler2);
+					previous = current;
+					_DCWSlideEvents_CWBindingStatusUpdatedEventHandler updated = (_DCWSlideEvents_CWBindingStatusUpdatedEventHandler)Delegate.Remove(previous, value);
+					current = Interlocked.CompareExchange(ref cwBindingStatusUpdated, updated, previous);
 				}
-				while (_DCWSlideEvents_CWBindingStatusUpdatedEventHandler != _DCWSlideEvents_CWBindingStatusUpdatedEventHandler2);
+				while (current != previous);
 			}
 		}
 
