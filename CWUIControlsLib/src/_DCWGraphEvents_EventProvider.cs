@@ -1346,7 +1346,7 @@ namespace CWUIControlsLib {
         /// </summary>
         public void Dispose() {
             Finalize();
-            System.GC.SuppressFinalize((object)this);
+            System.GC.SuppressFinalize(this);
         }
     }
 }
